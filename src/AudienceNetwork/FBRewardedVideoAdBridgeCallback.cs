@@ -1,0 +1,9 @@
+namespace AudienceNetwork
+{
+    /// <summary>
+    /// Success takes no arguments; the error variant below passes a message string.
+    /// </summary>
+    public delegate void FBRewardedVideoAdBridgeCallback();
+
+    public delegate void FBRewardedVideoAdBridgeErrorCallback(string error);
+}

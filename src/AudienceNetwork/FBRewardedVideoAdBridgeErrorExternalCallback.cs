@@ -1,0 +1,7 @@
+namespace AudienceNetwork
+{
+    /// <summary>
+    /// Internal by default; it adds an int uniqueId ahead of the error text.
+    /// </summary>
+    delegate void FBRewardedVideoAdBridgeErrorExternalCallback(int uniqueId, string error);
+}

@@ -1,0 +1,7 @@
+namespace AudienceNetwork
+{
+    /// <summary>
+    /// Internal by default; it is the public callback with an int uniqueId added.
+    /// </summary>
+    delegate void FBRewardedVideoAdBridgeExternalCallback(int uniqueId);
+}

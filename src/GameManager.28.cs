@@ -1,0 +1,216 @@
+using System.Numerics;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Advertisements;
+using Prime31;
+using UnityEngine.Analytics;
+
+public partial class GameManager : MonoBehaviour
+{
+	public void ultraDoubleDealClick() {
+		storewaitPopUp.SetActive(true);
+        Analytics.CustomEvent ("ultradoubledealvideogametycoon.earth");
+        var productId = "ultradoubledealvideogametycoon";
+		IAP.purchaseNonconsumableProduct( productId, ( didSucceed, error ) =>
+		{
+			Debug.Log( "purchasing product " + productId + " result: " + didSucceed );
+			if (didSucceed) {
+				if (PlayerPrefs.GetInt ("ultradoubledealvideogametycoon") == 0) {
+					var gamescore = BigInteger.Parse ("2") * BigInteger.Parse (PlayerPrefs.GetString ("gamescore"));
+					PlayerPrefs.SetString ("gamescore", gamescore.ToString ());
+					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
+						gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+					} else {
+						gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
+					}
+					var territoriesBenifit0 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit0")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit0"));
+					PlayerPrefs.SetString ("territoriesBenifit0", territoriesBenifit0.ToString ());
+					var territoriesBenifit1 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit1")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit1"));
+					PlayerPrefs.SetString ("territoriesBenifit1", territoriesBenifit1.ToString ());
+					var territoriesBenifit2 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit2")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit2"));
+					PlayerPrefs.SetString ("territoriesBenifit2", territoriesBenifit2.ToString ());
+					var territoriesBenifit3 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit3")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit3"));
+					PlayerPrefs.SetString ("territoriesBenifit3", territoriesBenifit3.ToString ());
+					var territoriesBenifit4 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit4")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit4"));
+					PlayerPrefs.SetString ("territoriesBenifit4", territoriesBenifit4.ToString ());
+					var territoriesBenifit5 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit5")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit5"));
+					PlayerPrefs.SetString ("territoriesBenifit5", territoriesBenifit5.ToString ());
+					var territoriesBenifit6 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit6")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit6"));
+					PlayerPrefs.SetString ("territoriesBenifit6", territoriesBenifit6.ToString ());
+					var territoriesBenifit7 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit7")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit7"));
+					PlayerPrefs.SetString ("territoriesBenifit7", territoriesBenifit7.ToString ());
+					var territoriesBenifit8 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit8")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit8"));
+					PlayerPrefs.SetString ("territoriesBenifit8", territoriesBenifit8.ToString ());
+					var territoriesBenifit9 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit9")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit9"));
+					PlayerPrefs.SetString ("territoriesBenifit9", territoriesBenifit9.ToString ());
+					var territoriesBenifit10 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit10")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit10"));
+					PlayerPrefs.SetString ("territoriesBenifit10", territoriesBenifit10.ToString ());
+					var territoriesBenifit11 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit11")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit11"));
+					PlayerPrefs.SetString ("territoriesBenifit11", territoriesBenifit11.ToString ());
+					var territoriesBenifit12 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit12")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit12"));
+					PlayerPrefs.SetString ("territoriesBenifit12", territoriesBenifit12.ToString ());
+					var territoriesBenifit13 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit13")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit13"));
+					PlayerPrefs.SetString ("territoriesBenifit13", territoriesBenifit13.ToString ());
+					var territoriesBenifit14 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit14")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit14"));
+					PlayerPrefs.SetString ("territoriesBenifit14", territoriesBenifit14.ToString ());
+					var territoriesBenifit15 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit15")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit15"));
+					PlayerPrefs.SetString ("territoriesBenifit15", territoriesBenifit15.ToString ());
+					var territoriesBenifit16 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit16")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit16"));
+					PlayerPrefs.SetString ("territoriesBenifit16", territoriesBenifit16.ToString ());
+					var territoriesBenifit17 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit17")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit17"));
+					PlayerPrefs.SetString ("territoriesBenifit17", territoriesBenifit17.ToString ());
+					var territoriesBenifit18 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit18")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit18"));
+					PlayerPrefs.SetString ("territoriesBenifit18", territoriesBenifit18.ToString ());
+					var territoriesBenifit19 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit19")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit19"));
+					PlayerPrefs.SetString ("territoriesBenifit19", territoriesBenifit19.ToString ());
+					var territoriesBenifit20 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit20")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit20"));
+					PlayerPrefs.SetString ("territoriesBenifit20", territoriesBenifit20.ToString ());
+					var territoriesBenifit21 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit21")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit21"));
+					PlayerPrefs.SetString ("territoriesBenifit21", territoriesBenifit21.ToString ());
+					var territoriesBenifit22 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit22")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit22"));
+					PlayerPrefs.SetString ("territoriesBenifit22", territoriesBenifit22.ToString ());
+					var territoriesBenifit23 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit23")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit23"));
+					PlayerPrefs.SetString ("territoriesBenifit23", territoriesBenifit23.ToString ());
+					var territoriesBenifit24 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit24")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit24"));
+					PlayerPrefs.SetString ("territoriesBenifit24", territoriesBenifit24.ToString ());
+					var territoriesBenifit25 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit25")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit25"));
+					PlayerPrefs.SetString ("territoriesBenifit25", territoriesBenifit25.ToString ());
+					var territoriesBenifit26 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit26")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit26"));
+					PlayerPrefs.SetString ("territoriesBenifit26", territoriesBenifit26.ToString ());
+					var territoriesBenifit27 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit27")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit27"));
+					PlayerPrefs.SetString ("territoriesBenifit27", territoriesBenifit27.ToString ());
+					var territoriesBenifit28 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit28")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit28"));
+					PlayerPrefs.SetString ("territoriesBenifit28", territoriesBenifit28.ToString ());
+					var territoriesBenifit29 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit29")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit29"));
+					PlayerPrefs.SetString ("territoriesBenifit29", territoriesBenifit29.ToString ());
+					var territoriesBenifit30 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit30")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit30"));
+					PlayerPrefs.SetString ("territoriesBenifit30", territoriesBenifit30.ToString ());
+					var territoriesBenifit31 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit31")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit31"));
+					PlayerPrefs.SetString ("territoriesBenifit31", territoriesBenifit31.ToString ());
+					var territoriesBenifit32 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit32")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit32"));
+					PlayerPrefs.SetString ("territoriesBenifit32", territoriesBenifit32.ToString ());
+					var territoriesBenifit33 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit33")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit33"));
+					PlayerPrefs.SetString ("territoriesBenifit33", territoriesBenifit33.ToString ());
+					var territoriesBenifit34 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit34")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit34"));
+					PlayerPrefs.SetString ("territoriesBenifit34", territoriesBenifit34.ToString ());
+					var territoriesBenifit35 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit35")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit35"));
+					PlayerPrefs.SetString ("territoriesBenifit35", territoriesBenifit35.ToString ());
+					var territoriesBenifit36 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit36")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit36"));
+					PlayerPrefs.SetString ("territoriesBenifit36", territoriesBenifit36.ToString ());
+					var territoriesBenifit37 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit37")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit37"));
+					PlayerPrefs.SetString ("territoriesBenifit37", territoriesBenifit37.ToString ());
+					var territoriesBenifit38 = BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit38")) + BigInteger.Parse (PlayerPrefs.GetString ("territoriesBenifit38"));
+					PlayerPrefs.SetString ("territoriesBenifit38", territoriesBenifit38.ToString ());
+					var doubleterritoriesBenifit0 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit0")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit0", doubleterritoriesBenifit0.ToString ());
+					var doubleterritoriesBenifit1 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit1")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit1", doubleterritoriesBenifit1.ToString ());
+					var doubleterritoriesBenifit2 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit2")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit2", doubleterritoriesBenifit2.ToString ());
+					var doubleterritoriesBenifit3 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit3")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit3", doubleterritoriesBenifit3.ToString ());
+					var doubleterritoriesBenifit4 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit4")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit4", doubleterritoriesBenifit4.ToString ());
+					var doubleterritoriesBenifit5 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit5")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit5", doubleterritoriesBenifit5.ToString ());
+					var doubleterritoriesBenifit6 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit6")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit6", doubleterritoriesBenifit6.ToString ());
+					var doubleterritoriesBenifit7 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit7")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit7", doubleterritoriesBenifit7.ToString ());
+					var doubleterritoriesBenifit8 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit8")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit8", doubleterritoriesBenifit8.ToString ());
+					var doubleterritoriesBenifit9 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit9")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit9", doubleterritoriesBenifit9.ToString ());
+					var doubleterritoriesBenifit10 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit10")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit10", doubleterritoriesBenifit10.ToString ());
+					var doubleterritoriesBenifit11 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit11")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit11", doubleterritoriesBenifit11.ToString ());
+					var doubleterritoriesBenifit12 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit12")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit12", doubleterritoriesBenifit12.ToString ());
+					var doubleterritoriesBenifit13 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit13")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit13", doubleterritoriesBenifit13.ToString ());
+					var doubleterritoriesBenifit14 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit14")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit14", doubleterritoriesBenifit14.ToString ());
+					var doubleterritoriesBenifit15 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit15")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit15", doubleterritoriesBenifit15.ToString ());
+					var doubleterritoriesBenifit16 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit16")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit16", doubleterritoriesBenifit16.ToString ());
+					var doubleterritoriesBenifit17 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit17")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit17", doubleterritoriesBenifit17.ToString ());
+					var doubleterritoriesBenifit18 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit18")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit18", doubleterritoriesBenifit18.ToString ());
+					var doubleterritoriesBenifit19 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit19")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit19", doubleterritoriesBenifit19.ToString ());
+					var doubleterritoriesBenifit20 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit20")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit20", doubleterritoriesBenifit20.ToString ());
+					var doubleterritoriesBenifit21 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit21")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit21", doubleterritoriesBenifit21.ToString ());
+					var doubleterritoriesBenifit22 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit22")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit22", doubleterritoriesBenifit22.ToString ());
+					var doubleterritoriesBenifit23 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit23")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit23", doubleterritoriesBenifit23.ToString ());
+					var doubleterritoriesBenifit24 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit24")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit24", doubleterritoriesBenifit24.ToString ());
+					var doubleterritoriesBenifit25 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit25")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit25", doubleterritoriesBenifit25.ToString ());
+					var doubleterritoriesBenifit26 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit26")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit26", doubleterritoriesBenifit26.ToString ());
+					var doubleterritoriesBenifit27 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit27")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit27", doubleterritoriesBenifit27.ToString ());
+					var doubleterritoriesBenifit28 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit28")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit28", doubleterritoriesBenifit28.ToString ());
+					var doubleterritoriesBenifit29 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit29")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit29", doubleterritoriesBenifit29.ToString ());
+					var doubleterritoriesBenifit30 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit30")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit30", doubleterritoriesBenifit30.ToString ());
+					var doubleterritoriesBenifit31 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit31")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit31", doubleterritoriesBenifit31.ToString ());
+					var doubleterritoriesBenifit32 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit32")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit32", doubleterritoriesBenifit32.ToString ());
+					var doubleterritoriesBenifit33 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit33")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit33", doubleterritoriesBenifit33.ToString ());
+					var doubleterritoriesBenifit34 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit34")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit34", doubleterritoriesBenifit34.ToString ());
+					var doubleterritoriesBenifit35 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit35")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit35", doubleterritoriesBenifit35.ToString ());
+					var doubleterritoriesBenifit36 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit36")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit36", doubleterritoriesBenifit36.ToString ());
+					var doubleterritoriesBenifit37 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit37")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit37", doubleterritoriesBenifit37.ToString ());
+					var doubleterritoriesBenifit38 = BigInteger.Parse (PlayerPrefs.GetString ("doubleterritoriesBenifit38")) * BigInteger.Parse ("2");
+					PlayerPrefs.SetString ("doubleterritoriesBenifit38", doubleterritoriesBenifit38.ToString ());
+					var territorysum = BigInteger.Parse (territorytotal) + BigInteger.Parse (territorytotal);
+					PlayerPrefs.SetString ("territorytotal", territorysum.ToString ());
+					territorytotal = PlayerPrefs.GetString ("territorytotal");
+					commonlabelterritoryvalues ();
+					var totalcaps = BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity")) + BigInteger.Parse (PlayerPrefs.GetString ("totalcapacity"));
+					PlayerPrefs.SetString ("totalcapacity", totalcaps.ToString ());
+					var careertime = BigInteger.Parse (PlayerPrefs.GetString ("totalhrs")) + BigInteger.Parse (PlayerPrefs.GetString ("totalhrs"));
+					PlayerPrefs.SetString ("totalhrs", careertime.ToString ());
+					var earnedmoney = BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue")) + BigInteger.Parse (PlayerPrefs.GetString ("earnedvalue"));
+					PlayerPrefs.SetString ("earnedvalue", earnedmoney.ToString ());
+					PlayerPrefs.SetInt ("noFbiOnpurchase", 1);
+					commonlabeloperationvalues ();
+					specialDealPopUpIAP.SetActive (true);
+                    for (int i = 0; i < specialDealPopUpLabel.Length;i++){
+                        specialDealPopUpLabel[i].SetActive(false);
+                    }
+                    specialDealPopUpLabel[6].SetActive(true);
+
+                    PlayerPrefs.SetInt("ultradoubledealvideogametycoon", 1);
+				}
+                PlayerPrefs.SetInt ("purchasednoads", 1);
+                AdMob.destroyBanner ();
+                AdViewTest.instance.OnDestroy();
+				storewaitPopUp.SetActive (false);
+				specialDealPopup.SetActive (false);
+				Analytics.CustomEvent ("ultradoubledealvideogametycoon.earth.success");
+			}
+			if (!didSucceed) {
+				Debug.Log ("purchase error: " + error);
+				storewaitPopUp.SetActive (false);
+			Analytics.CustomEvent ("ultradoubledealvideogametycoon.earth.unsuccess");
+			}
+		} );
+	}
+}
