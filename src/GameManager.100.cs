@@ -3,20 +3,9 @@ using UnityEngine.Advertisements;
 using System.Numerics;
 using System;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 public partial class GameManager : MonoBehaviour {
-    private string tatalreput;
-    public GameObject storePopUp, ReputationScrollViewSetValues,missionPopup,charactermovement;
-    private int gamescore;
-    public UILabel gameScoreLabel,missionPopupLabel;
-
-    public UIPanel ReputationScrollViewSetValuesUP;
-    public GameObject[] AllGameCharacters,reputationInfo,charactermovementEach,AllGameCharactersChildObject;
-    public UILabel[] reputationLevel, reputationPrice, reputationBenifit;
-    public UISprite[] reputationTransperntBox, reputationLock;
-
-    // Sounds
-    public AudioSource audio;
-    public AudioClip purchaseSound;
 
     /// <summary>
     /// Upgrade for reputation slot 0. Its stage is kept in PlayerPrefs "StudentClick": 0 buys level

@@ -1,9 +1,10 @@
 using UnityEngine;
 using System;
 using System.Numerics;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

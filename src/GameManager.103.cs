@@ -5,6 +5,8 @@ using System.Linq;
 using System.Numerics;
 using System; //to use DateTime class
 using System.Globalization; //use CultureInfo.CurrentCulture
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

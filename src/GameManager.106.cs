@@ -2,6 +2,8 @@ using System;
 using UnityEngine;
 using System.Numerics;
 using System.Text;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 
 

@@ -2,6 +2,8 @@ using UnityEngine;
 using System.Numerics;
 using System;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

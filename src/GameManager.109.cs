@@ -1,12 +1,11 @@
 using UnityEngine;
 using System;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
 using System.Numerics;
-using jsonstuff;
 using System.Text;
-using Smooth;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,8 +1,9 @@
 using UnityEngine;
 using System;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
 using System.Numerics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -3,6 +3,8 @@ using UnityEngine.Analytics;
 using UnityEngine.UI;
 using System;
 using System.Numerics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,6 +2,8 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.Analytics;
 using System;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -5,6 +5,8 @@ using UnityEngine.Analytics;
 using System.Linq;
 using UnityEngine.Advertisements;
 using System.Numerics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 
 public partial class GameManager : MonoBehaviour

@@ -3,6 +3,8 @@ using UnityEngine.Analytics;
 using System;
 using System.Numerics;
 using System.Security;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 
 public partial class GameManager : MonoBehaviour

@@ -3,6 +3,8 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

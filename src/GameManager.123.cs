@@ -3,29 +3,11 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager: MonoBehaviour
 {
-	string tatalreput;
-	public GameObject storePopUp;
-	public GameObject ReputationScrollViewSetValues;
-	public GameObject missionPopup;
-	public GameObject charactermovement;
-	int gamescore;
-	public UILabel gameScoreLabel;
-	public UILabel missionPopupLabel;
-	public UIPanel ReputationScrollViewSetValuesUP;
-	public GameObject[] AllGameCharacters;
-	public GameObject[] reputationInfo;
-	public GameObject[] charactermovementEach;
-	public GameObject[] AllGameCharactersChildObject;
-	public UILabel[] reputationLevel;
-	public UILabel[] reputationPrice;
-	public UILabel[] reputationBenifit;
-	public UISprite[] reputationTransperntBox;
-	public UISprite[] reputationLock;
-	public AudioSource audio;
-	public AudioClip purchaseSound;
 	public void DopePeddlerClick()
 	{
 		if (PlayerPrefs.GetInt("reputationlock24") == 1) {

@@ -1,5 +1,7 @@
 using UnityEngine;
 using System.Numerics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 
 public partial class GameManager : MonoBehaviour {

@@ -3,31 +3,12 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Numerics;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 
 public partial class GameManager : MonoBehaviour
 {
-public UIPanel ReputationScrollViewSetValuesUP;
-	public GameObject storePopUp;
-	string tatalreput;
-	int gamescore;
-	public UILabel gameScoreLabel;
-	public GameObject ReputationScrollViewSetValues;
-	public GameObject missionPopup;
-	public UILabel missionPopupLabel;
-	public GameObject[] BGS;
-	public GameObject[] AllGameCharacters;
-	public GameObject[] reputationInfo;
-	public UILabel[] reputationLevel;
-	public UILabel[] reputationPrice;
-	public UILabel[] reputationBenifit;
-	public UISprite[] reputationTransperntBox;
-	public AudioSource audio;
-	public AudioClip purchaseSound;
-	public UISprite[] reputationLock;
-	public GameObject charactermovement;
-	public GameObject[] charactermovementEach;
-	public GameObject[] AllGameCharactersChildObject;
 
 	/// <summary>
 	/// Upgrades crew slot 29 one level per click while its lock flag is 1. The saved counter

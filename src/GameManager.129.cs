@@ -1,6 +1,8 @@
 using UnityEngine;
 using UnityEngine.Analytics;
 using System.Numerics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 public partial class GameManager : MonoBehaviour {
 	//hitman menthod on click funciotn
 	public void HitmanClick()

@@ -3,6 +3,8 @@ using System.Collections;
 using UnityEngine.Analytics;
 
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -6,6 +6,8 @@ using System.Numerics;  // This imports a C# class that gives you access to larg
 using System;   // A general importthat gives you numbers, strings, math, exceptions, and garbage collection functions
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

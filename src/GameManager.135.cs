@@ -3,6 +3,8 @@ using System;
 using UnityEngine.Analytics;
 using System.Numerics;
 using UnityEngine.UI;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour {
 

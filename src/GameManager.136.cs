@@ -4,6 +4,8 @@ using System.Text;
 using System.Security.Cryptography;
 using UnityEngine;
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -7,60 +7,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 public partial class GameManager : MonoBehaviour
 {
-    GameObject myObject6;
-
-    string tatalreput;
-	public GameObject Reputation;
-	public GameObject Territory;
-	public GameObject Operations;
-    public GameObject customization;
-    public GameObject store;
-    public GameObject farm;
-    public GameObject autoclickerPopUp;
-    public GameObject clockmovement;
-    public GameObject autoclickertime;
-    public GameObject autoClickLifeOn;
-    public GameObject autoClickLifeOff;
-    public GameObject storePopUp;
-    public GameObject autoclickerPopUpAuto;
-    public GameObject ReputationScrollViewSetValues;
-    public GameObject myobjectpos4;
-    public GameObject autoclickerPopUpthree;
-    public GameObject missionPopup;
-    public GameObject Label2xTimerImage;
-    public GameObject charactermovement;
-    private int gamescore;
-	private int tapautoclickertimerAuto;
-	private int tapautoclickertimer;
-    private int tapautoclickertimerthree;
-    public UILabel gameScoreLabel;
-    public UILabel missionPopupLabel;
-	bool autoClickerBool;
-    bool autoClickerBoolthree;
-    bool ontimeoncethree;
-    public UIPanel ReputationScrollViewSetValuesUP;
-    public GameObject[] labels;
-    public GameObject[] AllGameCharacters;
-    public GameObject[] charactermovementEach; 
-    public GameObject[] AllGameCharactersChildObject;
-    public UILabel[] reputationLevel;
-    public UILabel[] reputationPrice;
-    public UILabel[] reputationBenifit;
-    public UISprite[] reputationTransperntBox;
-    public AudioSource audio;
-    public AudioClip purchaseSound;
-    System.Numerics.BigInteger temptimeClick1;
-    System.Numerics.BigInteger temptimeClick2;
-    System.Numerics.BigInteger temptimeClick3;
-    System.Numerics.BigInteger tempmynumberauto2;
-    System.Numerics.BigInteger tempmynumberauto4;
-    System.Numerics.BigInteger tempmynumber60;
-    System.Numerics.BigInteger temptimeClick1FBI;
-    System.Numerics.BigInteger temptimeClick2FBI;
-    System.Numerics.BigInteger temptimeClick3FBI;
-    System.Numerics.BigInteger mytatalreputmumberone;
-    bool ontime;
-    bool ontimeonce;
     /// <summary>
     /// Three-stage purchase driven by the persisted "WeedBossClick" stage: 0 buys level 1, 1 buys
     /// level 2, 2 buys level 3. At stage 3 no branch matches, so later taps do nothing. The whole

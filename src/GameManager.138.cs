@@ -3,6 +3,8 @@ using System.Numerics;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {
@@ -304,6 +306,10 @@ PlayerPrefs.SetString ("territoriesPrice0", "800");
 	PlayerPrefs.SetString ("operationsPrice36", "40000000000000000000000000000000000");
 	PlayerPrefs.SetString ("operationsPrice37", "540000000000000000000000000000000000");
 	PlayerPrefs.SetString ("operationsPrice38", "890000000000000000000000000000000000");
+	// Base operation prices read by the recompute loop below, as territoriesPriceBong is above.
+	for (int i = 0; i < OperationsPrice.Length; i++) {
+		PlayerPrefs.SetString ("operationsPriceBong" + i, PlayerPrefs.GetString ("operationsPrice" + i));
+	}
 	PlayerPrefs.SetString ("operationsBenifit0", "600");
 	PlayerPrefs.SetString ("operationsBenifit1", "4500");
 	PlayerPrefs.SetString ("operationsBenifit2", "21000");

@@ -311,6 +311,15 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString("sysStringspecialtwofood", DateTime.Now.ToBinary().ToString());
 			PlayerPrefs.SetInt("timeronlyonce", 7);
 		}
+		// The boost timers 13 to 18 parse these start times when the game regains focus.
+		if (PlayerPrefs.GetInt("timeronlyonce") == 7)
+		{
+			foreach (string key in new[] { "magicmoneyoperationcapacity", "magicmoneyoperationhour", "magicmoneyoperationcapacitytwohours", "magicmoneyoperationhourtwohours", "magicgaingems", "magicAdsLimit" })
+			{
+				PlayerPrefs.SetString("sysString" + key, DateTime.Now.ToBinary().ToString());
+			}
+			PlayerPrefs.SetInt("timeronlyonce", 8);
+		}
 		// Pending Android notifications are cleared at startup. GameManager code not visible here
 		// presumably schedules new ones when the game is left.
 		changeBGcolors();
@@ -516,6 +525,45 @@ public partial class GameManager : MonoBehaviour
 		{
 			missionsIcon.SetActive(value: false);
 		}
+	}
+
+	/// <summary>
+	/// Runs once after every Awake. A fresh save holds only the keys Awake seeds, so resetGame
+	/// seeds the rest, without its reset-done popup; then the timers are found and the per-second parts are started.
+	/// </summary>
+	private void Start()
+	{
+		if (!PlayerPrefs.HasKey("gamescore"))
+		{
+			resetGame();
+			resetgamepopUpClose();
+		}
+		cdt = (CountDownTimer)FindObjectOfType(typeof(CountDownTimer));
+		cdtr2 = (CountDownTimerRoom2)FindObjectOfType(typeof(CountDownTimerRoom2));
+		cdtr3 = (CountDownTimerRoom3)FindObjectOfType(typeof(CountDownTimerRoom3));
+		cdt1 = (CountDownTimer1)FindObjectOfType(typeof(CountDownTimer1));
+		cdt2 = (CountDownTimer2)FindObjectOfType(typeof(CountDownTimer2));
+		cdt3 = (CountDownTimer3)FindObjectOfType(typeof(CountDownTimer3));
+		cdt4 = (CountDownTimer4)FindObjectOfType(typeof(CountDownTimer4));
+		cdt5 = (CountDownTimer5)FindObjectOfType(typeof(CountDownTimer5));
+		cdt6 = (CountDownTimer6)FindObjectOfType(typeof(CountDownTimer6));
+		cdt7 = (CountDownTimer7)FindObjectOfType(typeof(CountDownTimer7));
+		cdt8 = (CountDownTimer8)FindObjectOfType(typeof(CountDownTimer8));
+		cdt9 = (CountDownTimer9)FindObjectOfType(typeof(CountDownTimer9));
+		cdt10 = (CountDownTimer10)FindObjectOfType(typeof(CountDownTimer10));
+		cdt11 = (CountDownTimer11)FindObjectOfType(typeof(CountDownTimer11));
+		cdt12 = (CountDownTimer12)FindObjectOfType(typeof(CountDownTimer12));
+		cdtc = (CountDownTimerComment)FindObjectOfType(typeof(CountDownTimerComment));
+		myGrid = (UICenterOnChild)FindObjectOfType(typeof(UICenterOnChild));
+		FuntimerExtra();
+		updateExtra();
+		InvokeRepeating("timerFun", 1f, 1f);
+		InvokeRepeating("timerFunLevelCal", 1f, 1f);
+		InvokeRepeating("waittimeingame", 1f, 1f);
+		InvokeRepeating("BufferTime", 1f, 1f);
+		InvokeRepeating("pegionObjectFun", 1f, 1f);
+		InvokeRepeating("BGChange", 1f, 1f);
+		StartCoroutine(waitforadmob(3f));
 	}
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
 using System;
 using System.Timers;
 using System.Numerics;

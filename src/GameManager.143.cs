@@ -2,12 +2,10 @@ using UnityEngine;
 
 
 
-using UnityEngine.SocialPlatforms.GameCenter;
 
 
 using UnityEngine.Advertisements;
 
-using UnityEngine.SocialPlatforms;
 
 public partial class GameManager : MonoBehaviour
 

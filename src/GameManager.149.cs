@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Numerics;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.SceneManagement;
 using System.Numerics;
 

@@ -1,12 +1,9 @@
 using System.Linq;
 using System.Text;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.UI;
-using UnityEngine.AdMob.Api;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.SocialPlatforms.Impl;
 using System.Numerics;
 
 public partial class GameManager : MonoBehaviour 

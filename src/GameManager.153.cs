@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Numerics;
 using System.Text;
 using System.Security.Cryptography;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;

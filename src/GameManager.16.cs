@@ -4,7 +4,6 @@ using System.Net.Sockets;
 using System.Numerics;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using P31RestKit;
 
 public partial class GameManager : MonoBehaviour {
     

@@ -3,8 +3,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Numerics;
 using UnityEngine.UI;
-using P31RestKit;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 
 public partial class GameManager : MonoBehaviour

@@ -272,6 +272,7 @@ public partial class GameManager : MonoBehaviour
 
     void Update()
     {
+        OtherUpdate();
         if (Input.touchCount > 0)
         {
             // Only the first touch is read, and only on its Began phase, so a held or second
@@ -470,7 +471,7 @@ public partial class GameManager : MonoBehaviour
                                 }
                                 if (PlayerPrefs.GetInt("completedmission45") == 1 && !missionClickBool[15] && PlayerPrefs.GetInt("completedmission46task2") == 0 && PlayerPrefs.GetInt("missionNexttimerbuffer") <= 0)
                                 {
-                                    missionsClickTimer[16] = 0;
+                                    missionsClickTimer[15] = 0;
                                     touchonlycount = 0;
                                     InvokeRepeating("commonmissionthirtyone", 1, 1);
                                     missionClickBool[15] = true;

@@ -1,4 +1,3 @@
-using PaperPlaneTools;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

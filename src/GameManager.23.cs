@@ -1,6 +1,4 @@
 using UnityEngine;
-using FirebaseWebGL.Scripts.FirebaseBridge;
-using UnityEngine.Networking;
 using System.Text;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

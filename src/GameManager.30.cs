@@ -1,16 +1,9 @@
-using GanLiao;
-using I2.Loc;
 using Prime31;
-using Unity.RemoteConfig;
 using UnityEngine;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.Advertisements;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using JetBrains.Annotations;
-using UnityEngine.Purchasing;
 
 using System.Numerics;
 

@@ -4,9 +4,6 @@ using UnityEngine.UI;
 using System.Numerics;
 using UnityEngine.Analytics;
 
-using GameAnalyticsSDK;
-using GoogleMobileAds.Api;
-using GoogleMobileAds.Common;
 using Prime31;
 using System.Text;
 public partial class GameManager : MonoBehaviour {

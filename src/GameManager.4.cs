@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
 using Prime31;
 using UnityEngine.Advertisements;
 public partial class GameManager : MonoBehaviour {

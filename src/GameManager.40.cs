@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using UnityEngine.Sprites;
-using UnityEngine.Networking;
 using UnityEngine.Advertisements;
 public partial class GameManager : MonoBehaviour
 {

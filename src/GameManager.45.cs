@@ -2,13 +2,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.SocialPlatforms.GameCenter;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Analytics;
-using P31RestKit;
-using UnityEngine.Networking;
 using System.Net.Mail;
 
 

@@ -3,6 +3,8 @@ using System;
 using System.Numerics;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -645,7 +645,7 @@ public partial class GameManager : MonoBehaviour
       PlayerPrefs.SetInt("CaracasVenezuelaCount", num56);
       commonLikeDislike();
       ymax = 0;
-      for (int num57 = 0; num57 < PlayerPrefs.GetInt("CaracasVenezuelTotalCount"); num57++)
+      for (int num57 = 0; num57 < PlayerPrefs.GetInt("CaracasVenezuelaTotalCount"); num57++)
       {
         if (PlayerPrefs.GetInt("commentClicked" + num57) == 0)
         {

@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
-using P31RestKit;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour

@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using MiniJSON;
 using UnityEngine.Advertisements;
-using RestKit.Client;
-using RestKit;
 public partial class GameManager : MonoBehaviour
 {
 	/// <summary>

@@ -3,12 +3,6 @@ using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
-	/// <summary>
-	/// Flag per destination: index 0 is Moscow, 1 San Jose, and so on through 38 Bogota, in the
-	/// order of the branches below. The array needs at least 39 entries if no earlier flag is set,
-	/// since the checks read indexes in order and a shorter array throws IndexOutOfRangeException.
-	/// </summary>
-	public bool[] commentsBool;
 
 	/// <summary>
 	/// Acts only on the first destination whose flag is set and whose saved count is above zero. If

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Rank;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 

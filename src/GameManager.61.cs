@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityStandardAssets.CrossPlatformInput;
 using Random = UnityEngine.Random;
 public partial class GameManager : MonoBehaviour {
     /// <summary>

@@ -1,6 +1,4 @@
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Advertisements;
-using UnityEngine.Networking;
 using UnityEngine.UI;
 using UnityEngine;
 using System.Numerics;

@@ -6,7 +6,6 @@ using UnityEngine.SceneManagement;
 
 public partial class GameManager : MonoBehaviour {
 
-    public bool[] commentsBool;
     #region  add comment like button action
 
     /// <summary>

@@ -4,7 +4,6 @@ using UnityEngine.SceneManagement;
 using System;
 using System.Security.Cryptography;
 using System.Text;
-using I2.Loc;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -4,6 +4,8 @@ using UnityEngine;
 using System.Numerics;
 
 using UnityEngine.Analytics;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {

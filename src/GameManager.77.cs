@@ -1,4 +1,5 @@
 using UnityEngine;
+using Prime31;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
 using System.Net.Mail;
-using P31;
-using P31.Wrappers;
 using System.Numerics;
 using UnityEngine.Analytics;
 

@@ -4,6 +4,7 @@ using System.Text;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
+using Vector2 = UnityEngine.Vector2;
 using ImageConversion = UnityEngine.ImageConversion;
 using Object = UnityEngine.Object;
 

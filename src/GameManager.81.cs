@@ -7,6 +7,8 @@ using System.Collections.Generic;
 using Prime31;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -3,7 +3,6 @@ using System.Numerics;
 using System.Text;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.Android;
 using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour

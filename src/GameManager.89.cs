@@ -2,24 +2,6 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject missioniconPopup;
-    public GameObject missionPopup;
-    public UILabel missionPopupLabel;
-    /// <summary>
-    /// This is the shared tap total compared against every challenge target. A single value serves
-    /// all timers that are running.
-    /// </summary>
-    public int touchonlycount;
-    /// <summary>
-    /// One tick counter per challenge, indexed 0 to 13 by the methods below. The array must hold at
-    /// least 14 entries, or the last methods index past its end.
-    /// </summary>
-    public int[] missionsClickTimer;
-    /// <summary>
-    /// One running flag per challenge, using the same index as missionsClickTimer. Each method
-    /// clears its own entry when it stops its timer.
-    /// </summary>
-    public bool[] missionClickBool;
 
     /// <summary>
     /// Handler that hides the mission icon popup. It only deactivates the object and leaves every

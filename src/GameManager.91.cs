@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Numerics;
 using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.Analytics;
 
 

@@ -18,9 +18,9 @@ public partial class GameManager : MonoBehaviour
 			BigInteger remainingScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice24"));
 			PlayerPrefs.SetString ("gamescore", remainingScore.ToString());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
-				gameScoreLabel.text = "$ " + GameManager.CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+				gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 			} else {
-				gameScoreLabel.text = "$ " + GameManager.Calculations (PlayerPrefs.GetString ("gamescore"));
+				gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
 			}
 
 			BigInteger operationlevel24 = BigInteger.Parse (PlayerPrefs.GetString ("operationsLevel24")) + BigInteger.Parse ("1");
@@ -114,13 +114,13 @@ public partial class GameManager : MonoBehaviour
 			// of B becomes B + 7770000000000000000000.
 			BigInteger fivefoldincome24 = BigInteger.Parse (PlayerPrefs.GetString ("operationsBenifit24"))+BigInteger.Parse("7770000000000000000000");
 			PlayerPrefs.SetString ("operationsBenifit24", fivefoldincome24.ToString ());
-			OperationsBenifit [24].text = GameManager.Calculations (PlayerPrefs.GetString ("operationsBenifit24"));
+			OperationsBenifit [24].text = Calculations (PlayerPrefs.GetString ("operationsBenifit24"));
 
 			// The price doubles with each level. For example, a price P is charged now, and the
 			// next level costs 2P, then 4P.
 			BigInteger doublecost24 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice24")) * BigInteger.Parse("2");
 			PlayerPrefs.SetString("operationsPrice24", doublecost24.ToString()); 
-			OperationsPrice[24].text = GameManager.Calculations(PlayerPrefs.GetString("operationsPrice24"));
+			OperationsPrice[24].text = Calculations(PlayerPrefs.GetString("operationsPrice24"));
 
 			// Exactly one transparent box stays active: all are cleared and then only this
 			// venture's box is shown. That means OperationsTransperntBox must have more than 24
@@ -157,9 +157,9 @@ public partial class GameManager : MonoBehaviour
 			// Calculations. Because the test counts string length, a negative value's minus sign
 			// would count as a digit.
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
-				gameScoreLabel.text = "$ " + GameManager.CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+				gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 			} else {
-				gameScoreLabel.text = "$ " + GameManager.Calculations (PlayerPrefs.GetString ("gamescore"));
+				gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
 			}
 
 			BigInteger operationlevel25 = BigInteger.Parse (PlayerPrefs.GetString ("operationsLevel25")) + BigInteger.Parse ("1");
@@ -247,11 +247,11 @@ public partial class GameManager : MonoBehaviour
 			// The fixed benefit step for this slot is 14000000000000000000000 per level.
 			BigInteger fivefoldincome25 = BigInteger.Parse (PlayerPrefs.GetString ("operationsBenifit25"))+BigInteger.Parse("14000000000000000000000");
 			PlayerPrefs.SetString ("operationsBenifit25", fivefoldincome25.ToString ());
-			OperationsBenifit [25].text = GameManager.Calculations (PlayerPrefs.GetString ("operationsBenifit25"));
+			OperationsBenifit [25].text = Calculations (PlayerPrefs.GetString ("operationsBenifit25"));
 
 			BigInteger doublecost25 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice25")) * BigInteger.Parse("2");
 			PlayerPrefs.SetString("operationsPrice25", doublecost25.ToString()); 
-			OperationsPrice[25].text = GameManager.Calculations(PlayerPrefs.GetString("operationsPrice25"));
+			OperationsPrice[25].text = Calculations(PlayerPrefs.GetString("operationsPrice25"));
 
 			for (int i = 0; i<OperationsTransperntBox.Length; i++)
 			{
@@ -280,9 +280,9 @@ public partial class GameManager : MonoBehaviour
 			BigInteger remainingScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice26"));
 			PlayerPrefs.SetString ("gamescore", remainingScore.ToString());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
-				gameScoreLabel.text = "$ " + GameManager.CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+				gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 			} else {
-				gameScoreLabel.text = "$ " + GameManager.Calculations (PlayerPrefs.GetString ("gamescore"));
+				gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
 			}
 
 			BigInteger operationlevel26 = BigInteger.Parse (PlayerPrefs.GetString ("operationsLevel26")) + BigInteger.Parse ("1");
@@ -352,11 +352,11 @@ public partial class GameManager : MonoBehaviour
 			// The fixed benefit step for this slot is 200000000000000000000000 per level.
 			BigInteger fivefoldincome26 = BigInteger.Parse (PlayerPrefs.GetString ("operationsBenifit26"))+BigInteger.Parse("200000000000000000000000");
 			PlayerPrefs.SetString ("operationsBenifit26", fivefoldincome26.ToString ());
-			OperationsBenifit [26].text = GameManager.Calculations (PlayerPrefs.GetString ("operationsBenifit26"));
+			OperationsBenifit [26].text = Calculations (PlayerPrefs.GetString ("operationsBenifit26"));
 
 			BigInteger doublecost26 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice26")) * BigInteger.Parse("2");
 			PlayerPrefs.SetString("operationsPrice26", doublecost26.ToString()); 
-			OperationsPrice[26].text = GameManager.Calculations(PlayerPrefs.GetString("operationsPrice26"));
+			OperationsPrice[26].text = Calculations(PlayerPrefs.GetString("operationsPrice26"));
 
 			for (int i = 0; i<OperationsTransperntBox.Length; i++)
 			{

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.Analytics;
 using System.Numerics;
 using UnityEngine.Advertisements;
+using Vector3 = UnityEngine.Vector3;
 
 
 public partial class GameManager : MonoBehaviour {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
 using System.Numerics;
 
 public partial class GameManager : MonoBehaviour {

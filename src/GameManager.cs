@@ -2,7 +2,6 @@ using UnityEngine;
 using AudienceNetwork;
 
 using System.Numerics;
-using UnityEngine.Networking;
 using Prime31;
 
 public partial class GameManager : MonoBehaviour

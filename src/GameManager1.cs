@@ -4,17 +4,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 using System.Numerics;
 public partial class GameManager : MonoBehaviour {
-    public GameObject storePopUp;
-    public GameObject missionPopup;
-    int gamescore;
-    public UILabel gameScoreLabel;
-    public UILabel missionPopupLabel;
-    public UILabel[] OperationsLevel;
-    public UILabel[] OperationsPrice;
-    public UILabel[] OperationsBenifit;
-    public UISprite[] OperationsTransperntBox;
-    public AudioSource audio;
-    public AudioClip purchaseSound;
     public void UndergroundBunkerTangieClick ()
     {
         // Handler for upgrade slot 19. Cash, price, level and benefit are kept in PlayerPrefs as

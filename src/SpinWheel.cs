@@ -4,6 +4,7 @@ using UnityEngine;
 using System;
 using System.Linq;
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
 
 public class SpinWheel : MonoBehaviour
 {
