@@ -59,7 +59,9 @@ public static class Scene
         Set(5, "labels BGColorBgs reviewPopUpStars newGamePopupPagesThreeTransperent");
         Set(4, "newGamePopupLabel newGamePopupTitleLabel");
         Set(2, "GenderTransperntBox");
-        Set(1, "newGamePopupTitleLabelUIn newGamePopupPageZeroTransperent newGamePopupPagesOneTransperent animationCurves");
+        Set(1, "newGamePopupTitleLabelUIn animationCurves");
+        Set(5, "newGamePopupPageZeroTransperent"); // platforms 0..4
+        Set(6, "newGamePopupPagesOneTransperent"); // stories 0..5
         Set(11, "tuto_steps_ar"); // the editor's guide has steps 1..11 (tuto_step_11)
         // The editor's picture lists: the buttons that pass element_no are not in the code; 10 each.
         Set(10, "bg_sprites_ar elements_sprites_ar fonts_sprites_ar color_tint_ar");

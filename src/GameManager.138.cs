@@ -1036,8 +1036,9 @@ PlayerPrefs.SetString ("territoriesPrice0", "800");
 		ReputationScrollViewSetValues.transform.localPosition = new Vector3 (0, -4f, 0);
 		ReputationScrollViewSetValues.SetActive (false);
 		ReputationScrollViewSetValues.SetActive (true);
-		// Turns on the stats view flag for the next run.
+		// Turns on the stats view flag and the new-user flag (new-game popup, grouped reveals) for the next run.
 		PlayerPrefs.SetInt ("viewforthestatsuser", 1);
+		PlayerPrefs.SetInt ("viewforthenewuser", 1);
 		// Refreshes the extra timers and values from the reset state before the mission cleanup
 		// runs.
 		FuntimerExtra ();

@@ -538,6 +538,10 @@ public partial class GameManager : MonoBehaviour
 			resetGame();
 			resetgamepopUpClose();
 		}
+		// The cached totals resetGame loads, loaded here for a continued save.
+		tatalreput = PlayerPrefs.GetString("tatalreput");
+		territorytotal = PlayerPrefs.GetString("territorytotal");
+		totalterritory = PlayerPrefs.GetString("totalterritoryLabel");
 		cdt = (CountDownTimer)FindObjectOfType(typeof(CountDownTimer));
 		cdtr2 = (CountDownTimerRoom2)FindObjectOfType(typeof(CountDownTimerRoom2));
 		cdtr3 = (CountDownTimerRoom3)FindObjectOfType(typeof(CountDownTimerRoom3));

@@ -433,7 +433,7 @@ namespace UnityEngine
             {
                 if (c.done || c.frame == frameCount) continue;
                 if (c.owner.destroyed || !c.owner.go.activeInHierarchy) { c.done = true; continue; }
-                if (now + Eps < c.until || (c.www != null && !c.www.isDone) || (c.waitFor != null && !c.waitFor.done)) continue;
+                if (now + Eps < c.until || (c.www != null && !c.www.Answered()) || (c.waitFor != null && !c.waitFor.done)) continue;
                 Step(c);
             }
             coroutines.RemoveAll(c => c.done);

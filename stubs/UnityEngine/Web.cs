@@ -13,11 +13,12 @@ namespace UnityEngine
         volatile bool done;
         byte[] data = new byte[0];
         string err;
+        readonly Task request;
 
         public WWW(string url)
         {
             url = MapHost(url);
-            Task.Run(async () =>
+            request = Task.Run(async () =>
             {
                 try
                 {
@@ -31,6 +32,14 @@ namespace UnityEngine
         }
 
         public bool isDone => done;
+
+        // A coroutine that yields a WWW resumes once the answer is in: the frame waits for it, so the
+        // host's engine time and the server's answer keep in step.
+        internal bool Answered()
+        {
+            request.Wait();
+            return true;
+        }
         public string error => done ? err : null;
         public byte[] bytes => done ? data : new byte[0];
         public string text => done ? Encoding.UTF8.GetString(data) : "";
