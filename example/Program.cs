@@ -16,6 +16,8 @@ public static class Program
         var before = Snapshot();
         EngineHost.EndScene();
         EngineHost.Frame(Scene.Step);
+        // At launch the engine also tells the scripts the app is in front, as on a return to it.
+        EngineHost.Pause(false);
         PrintChanges(before);
         for (int i = 0; i < args.Length && !EngineHost.QuitRequested; i++)
         {

@@ -529,7 +529,8 @@ public partial class GameManager : MonoBehaviour
 
 	/// <summary>
 	/// Runs once after every Awake. A fresh save holds only the keys Awake seeds, so resetGame
-	/// seeds the rest, without its reset-done popup; then the timers are found and the per-second parts are started.
+	/// seeds the rest, without its reset-done popup; a continued save loads the cached totals; then the timers are
+	/// found and the per-second parts are started.
 	/// </summary>
 	private void Start()
 	{

@@ -2,6 +2,8 @@
 // save of the test's own, and returns what it printed. The clock and score servers run beside it.
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using Servers;
 using UnityEngine;
 using Xunit;
@@ -11,8 +13,8 @@ using Xunit;
 public static class Game
 {
     static readonly string Dir = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId);
-    public static readonly ClockServer Clock = new ClockServer(5181);
-    public static readonly ScoreServer Scores = new ScoreServer(5182);
+    public static readonly ClockServer Clock = new ClockServer(FreePort());
+    public static readonly ScoreServer Scores = new ScoreServer(FreePort());
 
     // What a new player does before the product can be tapped: name the channel, close the gender
     // choice and the first tutorial screen.
@@ -23,7 +25,16 @@ public static class Game
         Directory.CreateDirectory(Dir);
         Clock.Start();
         Scores.Start();
-        Environment.SetEnvironmentVariable("GAME_WWW_HOSTS", "worldclockapi.com=127.0.0.1:5181,scores.example=127.0.0.1:5182");
+        Environment.SetEnvironmentVariable("GAME_WWW_HOSTS", "worldclockapi.com=127.0.0.1:" + Clock.Port + ",scores.example=127.0.0.1:" + Scores.Port);
+    }
+
+    static int FreePort()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
     }
 
     // A start on a new save.

@@ -126,6 +126,9 @@ namespace UnityEngine
 
         public static void Reset()
         {
+            // As on quitting: every live script is told it is disabled before all is forgotten.
+            foreach (var b in scripts.ToArray())
+                if (b.live) { b.live = false; Magic(b, "OnDisable"); }
             foreach (var g in objects)
             {
                 g.destroyed = true;
