@@ -46,7 +46,7 @@ public static class Scene
             "UserAcquisitionManager BusinessIntelligence BusinessDevelopment BrandManager SelfEmployedFemale caretaker cashier chef " +
             "cleaner server dataTechnician networkArchitect securityOne securitytwo").Split(' '))
             Set(3, s + "Anim " + s + "AnimUW " + s + "AnimU2D");
-        Set(3, "dogAim dogAimUW dogAimU2D missionPriceLabel");
+        Set(3, "dogAim dogAimUW dogAimU2D missionPriceLabel missionLabel missionCorrect missionSkipBtn");
         Set(68, "newGamePopupPagesFourTransperent");
         Set(37, "restartGameActive");
         Set(18, "missionsClickTimer missionClickBool");
@@ -73,8 +73,9 @@ public static class Scene
     static readonly string[] CustomIconScene = { "gamemanager_script", "aspect_ratio_script", "tutorial_script" };
 
     // Initial active state. The rule: a GameObject field's object starts hidden, a component field's object shown.
-    // The exceptions: the product, and the editor's prefabs (the scripts on their copies must run).
-    static readonly string[] StartShown = { "WeedPacket", "content_prefab", "current_content_button_prefab" };
+    // The exceptions: the product, the staff list (its grid re-centres when a character walks in), and
+    // the editor's prefabs (the scripts on their copies must run).
+    static readonly string[] StartShown = { "WeedPacket", "ReputationScrollViewSetValues", "content_prefab", "current_content_button_prefab" };
     static bool StartsActive(string name, Type component) => component != null || StartShown.Contains(name);
 
     // Field names whose object gets another name, and components the code fetches with GetComponent on a field's object.
@@ -85,6 +86,7 @@ public static class Scene
         ["magicballSprite"] = new[] { "UI2DSpriteAnimation" }, ["pegionWhite"] = new[] { "UI2DSpriteAnimation" },
         ["pegionObject"] = new[] { "birdArrival" }, ["ExitLayout"] = new[] { "UnityEngine.BoxCollider" },
         ["charactermovement1"] = new[] { "UnityEngine.BoxCollider" }, ["LeaderBoardObjects[60]"] = new[] { "UICenterOnChild" },
+        ["ReputationScrollViewSetValues"] = new[] { "UICenterOnChild" },
         ["content_prefab"] = new[] { "UnityEngine.SpriteRenderer", "UnityEngine.BoxCollider2D", "content_moving_script" },
         ["current_content_button_prefab"] = new[] { "UnityEngine.UI.Button", "current_content_selected_script" },
     };
@@ -119,6 +121,7 @@ public static class Scene
             .Select(t => t.Name).OrderBy(n => n == "GameManager" ? "" : n, StringComparer.Ordinal);
         var gm = (GameManager)Build(names)[0];
         new GameObject("EventSystem").AddComponent<EventSystem>();
+        new GameObject("AdViewTest").AddComponent<AdViewTest>(); // the ad SDK's sample view, removed after a no-ads purchase
         return gm;
     }
 

@@ -729,8 +729,7 @@ PlayerPrefs.SetString ("territoriesPrice0", "800");
 		}
 
 		// Same formula for operations, using bongPercentageValue6 and the operationsPriceBong
-		// keys. This method never writes those base keys, so the result depends on values already
-		// stored. Each index below OperationsPrice.Length replaces the literal operationsPrice
+		// keys. Each index below OperationsPrice.Length replaces the literal operationsPrice
 		// value set earlier in this method.
 		for (int i = 0; i < OperationsPrice.Length; i++) {
 			var b1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("operationsPriceBong" + i)), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue6").ToString ()));
@@ -1036,7 +1035,7 @@ PlayerPrefs.SetString ("territoriesPrice0", "800");
 		ReputationScrollViewSetValues.transform.localPosition = new Vector3 (0, -4f, 0);
 		ReputationScrollViewSetValues.SetActive (false);
 		ReputationScrollViewSetValues.SetActive (true);
-		// Turns on the stats view flag and the new-user flag (new-game popup, grouped reveals) for the next run.
+		// Turns on the stats view flag and the new-game popup of a game's first upgrade for the next run.
 		PlayerPrefs.SetInt ("viewforthestatsuser", 1);
 		PlayerPrefs.SetInt ("viewforthenewuser", 1);
 		// Refreshes the extra timers and values from the reset state before the mission cleanup

@@ -170,7 +170,7 @@ public partial class GameManager : MonoBehaviour
 		}
 		// timeronlyonce is a save-format version. Each block seeds its keys and bumps the version,
 		// so on one launch a new install walks 0→7, and an older save runs only the steps it
-		// lacks. A new step must test for 7 and set 8, placed after the last block.
+		// lacks. A new step must test for 8 and set 9, placed after the last block.
 		if (PlayerPrefs.GetInt("timeronlyonce") == 0)
 		{
 			// Timer starts are stored as DateTime.Now.ToBinary() rendered as a string, and this
@@ -317,6 +317,21 @@ public partial class GameManager : MonoBehaviour
 			foreach (string key in new[] { "magicmoneyoperationcapacity", "magicmoneyoperationhour", "magicmoneyoperationcapacitytwohours", "magicmoneyoperationhourtwohours", "magicgaingems", "magicAdsLimit" })
 			{
 				PlayerPrefs.SetString("sysString" + key, DateTime.Now.ToBinary().ToString());
+			}
+			// Each game's first benefit is the step its upgrade adds (200 → 400 → 600); resetGame copies
+			// these into territoriesBenifit, and the store's doubling doubles them too.
+			string[] benefits = { "1", "2", "3", "16", "50", "200", "833", "3050", "10550", "27770", "72220", "2250000", "9720000",
+				"277770000", "13330000000", "55550000000", "122220000000", "13050000000000", "94400000000000",
+				"237000000000000", "12800000000000000", "21600000000000000", "29200000000000000",
+				"70700000000000000", "184000000000000000", "861000000000000000", "1100000000000000000",
+				"3100000000000000000", "9160000000000000000", "112000000000000000000", "650000000000000000000",
+				"80500000000000000000000000", "350000000000000000000000000", "9200000000000000000000000000",
+				"25690000000000000000000000000", "12000000000000000000000000000000",
+				"80850000000000000000000000000000", "18520000000000000000000000000000000",
+				"120000000000000000000000000000000000" };
+			for (int i = 0; i < benefits.Length; i++)
+			{
+				PlayerPrefs.SetString("doubleterritoriesBenifit" + i, benefits[i]);
 			}
 			PlayerPrefs.SetInt("timeronlyonce", 8);
 		}
@@ -529,8 +544,8 @@ public partial class GameManager : MonoBehaviour
 
 	/// <summary>
 	/// Runs once after every Awake. A fresh save holds only the keys Awake seeds, so resetGame
-	/// seeds the rest, without its reset-done popup; a continued save loads the cached totals; then the timers are
-	/// found and the per-second parts are started.
+	/// seeds the rest, without its reset-done popup and the prestige it counts; a continued save loads the cached
+	/// totals; then the timers are found and the per-second parts are started.
 	/// </summary>
 	private void Start()
 	{
@@ -538,11 +553,15 @@ public partial class GameManager : MonoBehaviour
 		{
 			resetGame();
 			resetgamepopUpClose();
+			PlayerPrefs.SetInt("prestigelevel", 0);
+			PlayerPrefs.SetInt("firstRestart", 0);
 		}
-		// The cached totals resetGame loads, loaded here for a continued save.
+		// A continued save: the cached totals the timers and purchases add to, and their labels.
 		tatalreput = PlayerPrefs.GetString("tatalreput");
 		territorytotal = PlayerPrefs.GetString("territorytotal");
 		totalterritory = PlayerPrefs.GetString("totalterritoryLabel");
+		commonlabelterritoryvalues();
+		commonlabelterrotriesvalues();
 		cdt = (CountDownTimer)FindObjectOfType(typeof(CountDownTimer));
 		cdtr2 = (CountDownTimerRoom2)FindObjectOfType(typeof(CountDownTimerRoom2));
 		cdtr3 = (CountDownTimerRoom3)FindObjectOfType(typeof(CountDownTimerRoom3));

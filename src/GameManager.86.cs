@@ -9,7 +9,7 @@ public partial class GameManager : MonoBehaviour
     /// on, so one press skips at most one mission. If every mission has either flag nonzero, no
     /// branch runs and only commonMissions is called.
     /// </summary>
-    private void missions1skipbuttonclick()
+    public void missions1skipbuttonclick()
     {
         //skiping mission
         if (PlayerPrefs.GetInt("completedmission1task1") == 0 && PlayerPrefs.GetInt("completedmission1") == 0)

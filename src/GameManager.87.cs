@@ -65,7 +65,7 @@ public partial class GameManager : MonoBehaviour
 		"Patience, no clicks for \n30 seconds"
 	};
 
-	private void missions2skipbuttonclick() {
+	public void missions2skipbuttonclick() {
 		// Picks the first mission, counting from 1, whose task 2 and whole mission are both still
 		// open; if none matches, nothing is charged.
 		for (int mission = 1; mission <= mission2SkipPopupTexts.Length; mission++)

@@ -13,7 +13,7 @@ public partial class GameManager : MonoBehaviour
     /// task3 is marked once. Otherwise only the store popup opens. commonMissions runs afterwards
     /// in every case.
     /// </summary>
-    private void missions3skipbuttonclick()
+    public void missions3skipbuttonclick()
     {
         // The else-if chain stops at the first match, so one click charges at most one mission. A
         // mission is passed over when either of its two flags is 1. So a mission whose task3 is

@@ -13,6 +13,7 @@ namespace UnityEngine
     {
         static Dictionary<string, object> data;
         static bool dirty;
+        static string loadedFrom;
 
         internal static string FilePath => Path.GetFullPath(Environment.GetEnvironmentVariable("GAME_PREFS") ?? "game.prefs");
 
@@ -22,8 +23,9 @@ namespace UnityEngine
             {
                 if (data != null) return data;
                 data = new Dictionary<string, object>();
-                if (!File.Exists(FilePath)) return data;
-                foreach (var line in File.ReadAllLines(FilePath))
+                loadedFrom = FilePath;
+                if (!File.Exists(loadedFrom)) return data;
+                foreach (var line in File.ReadAllLines(loadedFrom))
                 {
                     var p = line.Split('\t');
                     if (p.Length != 3) continue;
@@ -64,7 +66,7 @@ namespace UnityEngine
                     : Convert.ToString(kv.Value, CultureInfo.InvariantCulture);
                 sb.Append(type).Append('\t').Append(Escape(kv.Key)).Append('\t').Append(Escape(v)).Append('\n');
             }
-            string path = FilePath, tmp = path + ".tmp";
+            string path = loadedFrom, tmp = path + ".tmp";
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(tmp, sb.ToString());
             File.Move(tmp, path, true);
