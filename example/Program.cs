@@ -25,7 +25,7 @@ public static class Program
             if (a == "wait" && i + 1 < args.Length) a += " " + args[++i];
             string typed = a == "type" && i + 2 < args.Length ? args[i += 2] : null;
             if (typed != null) a += " " + args[i - 1];
-            Console.WriteLine("> " + a);
+            Console.WriteLine("> " + a + (typed != null ? " " + typed : ""));
             if (a == "quit") break;
             before = Snapshot();
             if (a == "tap") { EngineHost.Touch(gm.weedpacket); EngineHost.Frame(Scene.Step); }
