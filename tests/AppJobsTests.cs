@@ -1,16 +1,11 @@
 // Jobs 29-34 (JOBS.md): tutorial, player profile, sound and music, share/rate/feedback/more games, quit, and the
 // time-limited event, each driven through the host from a fresh save.
 using System;
-using System.Linq;
-using System.Numerics;
 using UnityEngine;
 using Xunit;
 
 public class AppJobsTests
 {
-    static string[] Taps(int n) => Enumerable.Repeat("tap", n).ToArray();
-    static readonly string[] Skipped = Game.NewPlayer.Then("normaltutorialClick", "normaltutorialYesClick");
-
     // What the host printed for the n-th (from 1) press of ACTION, up to the next action.
     static string After(string output, string action, int n = 1)
     {
@@ -25,9 +20,9 @@ public class AppJobsTests
     public void TutorialHandsOverAfterTenThousandDollarsStepsToItsLastScreenAndTheSaveThenContinues()
     {
         string[] rep = { "ReputationClick", "StudentClick", "ReputationClose" };
-        var steps = Game.NewPlayer.Then(Taps(400)).Then(rep).Then(Taps(400)).Then(rep).Then(Taps(770))
-            .Then("wait", "5", "ClaimRewardClick", "CustomizeClose").Then(Taps(500)).Then("ReputationClick", "JunkieClick", "ReputationClose")
-            .Then(Taps(1000)).Then("tutorial1CloseClick", "tutorial2CloseClick", "tutorial4CloseClick", "tutorial10CloseClick", "tutorial6CloseClick", "tutorial11CloseClick");
+        var steps = Game.NewPlayer.Then(Game.Taps(400)).Then(rep).Then(Game.Taps(400)).Then(rep).Then(Game.Taps(770))
+            .Then("wait", "5", "ClaimRewardClick", "CustomizeClose").Then(Game.Taps(500)).Then("ReputationClick", "JunkieClick", "ReputationClose")
+            .Then(Game.Taps(1000)).Then("tutorial1CloseClick", "tutorial2CloseClick", "tutorial4CloseClick", "tutorial10CloseClick", "tutorial6CloseClick", "tutorial11CloseClick");
         string output = Game.Fresh("tutorial.prefs", steps);
         int handOff = output.IndexOf("+tutorial1\n", StringComparison.Ordinal);
         Assert.InRange(handOff, output.IndexOf("> ReputationClose", StringComparison.Ordinal), output.IndexOf("> tutorial1CloseClick", StringComparison.Ordinal));
@@ -39,14 +34,14 @@ public class AppJobsTests
         Assert.Contains("+tutorial11", After(output, "tutorial6CloseClick"));
         Assert.Contains("+leaderboardicon", After(output, "tutorial11CloseClick"));
         Assert.Equal(1, PlayerPrefs.GetInt("didtutorialfinish"));
-        var score = BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+        var score = Game.Score;
         Assert.True(score > 10002);
 
         // The next start continues the save (no wipe, no channel popup) and a tap adds the bought $10.
         string next = Game.Play("tutorial.prefs", "tap");
         Assert.DoesNotContain("+ChannelnamePopUp", next);
         Assert.DoesNotContain("Exception", next);
-        Assert.Equal(score + 10, BigInteger.Parse(PlayerPrefs.GetString("gamescore")));
+        Assert.Equal(score + 10, Game.Score);
     }
 
     [Fact]
@@ -58,7 +53,7 @@ public class AppJobsTests
         Assert.Equal("0", PlayerPrefs.GetString("gamescore"));
         Assert.Equal("", PlayerPrefs.GetString("playername"));
 
-        string skipped = Game.Fresh("tutorial-skipped.prefs", Skipped.Then("tap", "tap"));
+        string skipped = Game.Fresh("tutorial-skipped.prefs", Game.Skipped.Then("tap", "tap"));
         Assert.Contains("+bottom", After(skipped, "normaltutorialYesClick"));
         string kept = Game.Play("tutorial-skipped.prefs", "tap");
         Assert.DoesNotContain("+ChannelnamePopUp", kept);
@@ -86,7 +81,7 @@ public class AppJobsTests
     [Fact]
     public void SoundAndMusicTurnOffAndTheSettingsShowTheSavedSoundOnTheNextStart()
     {
-        string output = Game.Fresh("sound.prefs", Skipped.Then("RankingClick", "SoundOff", "MusicOff"));
+        string output = Game.Fresh("sound.prefs", Game.Skipped.Then("RankingClick", "SoundOff", "MusicOff"));
         Assert.Contains("-BgAudio", After(output, "MusicOff"));
         Assert.False(Game.Manager.mycameraAS.enabled);
         Assert.Equal((1, 1), (PlayerPrefs.GetInt("sound"), PlayerPrefs.GetInt("music")));
@@ -102,7 +97,7 @@ public class AppJobsTests
     [Fact]
     public void ShareRateFeedbackAndMoreGamesOpenTheirTextOrAddress()
     {
-        string output = Game.Fresh("share.prefs", Skipped.Then("RankingClick", "share", "rateUs", "feedback", "feedbackClose", "feedback",
+        string output = Game.Fresh("share.prefs", Game.Skipped.Then("RankingClick", "share", "rateUs", "feedback", "feedbackClose", "feedback",
             "MoreGames", "moreGamesCafe", "moreGamesoil"));
         Assert.Contains("[Log] Share: Check out this cool Video Game Tycoon! - http://share.example/vgt", After(output, "share"));
         Assert.Contains("[Log] Store review page opened", After(output, "rateUs"));
@@ -117,7 +112,7 @@ public class AppJobsTests
     [Fact]
     public void FourOrFiveStarsTurnToTheStorePageAndFewerToTheSuggestionPageAMomentLater()
     {
-        string output = Game.Fresh("review.prefs", Skipped.Then("ReviewPopupClick", "ReviewPopupZeroClick", "ReviewPopupStarFourClick", "wait", "1",
+        string output = Game.Fresh("review.prefs", Game.Skipped.Then("ReviewPopupClick", "ReviewPopupZeroClick", "ReviewPopupStarFourClick", "wait", "1",
             "ReviewPopupClick", "ReviewPopupZeroClick", "ReviewPopupStarTwoClick", "wait", "1", "ReviewPopupNotSureClick"));
         Assert.DoesNotContain("+reviewPopUptwo", After(output, "ReviewPopupStarFourClick"));
         Assert.Contains("+reviewPopUptwo", After(output, "wait 1"));
@@ -146,9 +141,8 @@ public class AppJobsTests
         Game.Clock.Now = () => new DateTime(2018, 1, 1);
         try
         {
-            Game.Fresh(save, Skipped);
-            PlayerPrefs.SetInt("currentlevel3", 1);
-            PlayerPrefs.Save();
+            Game.Fresh(save, Game.Skipped);
+            Game.Set("currentlevel3", 1);
             Game.Clock.Now = clock;
             return Game.Play(save, actions);
         }

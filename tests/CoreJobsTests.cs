@@ -9,9 +9,6 @@ using Xunit;
 
 public class CoreJobsTests
 {
-    // A new player who skips the tutorial, so the save is kept from run to run.
-    static readonly string[] Settled = Game.NewPlayer.Then("normaltutorialClick", "normaltutorialYesClick");
-
     // A start on a new save. Changes a test made to the last save outside a run are written to that
     // save first, or the host's next start would write them into the new one.
     static string Fresh(string save, params string[] actions)
@@ -20,17 +17,14 @@ public class CoreJobsTests
         return Game.Fresh(save, actions);
     }
 
-    // A continued save: the settled player's save with the given keys changed, then the actions.
+    // A continued save: the skipped-tutorial player's save (Game.Skipped) with the given keys changed, then the actions.
     static string Continued(string save, string[] keys, params string[] actions)
     {
-        Fresh(save, Settled);
-        for (int i = 0; i < keys.Length; i += 2) PlayerPrefs.SetString(keys[i], keys[i + 1]);
-        PlayerPrefs.SetInt("tutorialHand", 1);
-        PlayerPrefs.Save();
+        Fresh(save, Game.Skipped);
+        Game.Set(keys);
+        Game.Set("tutorialHand", 1);
         return Game.Play(save, actions);
     }
-
-    static string Pref(string key) => PlayerPrefs.GetString(key);
 
     static readonly string[] Cities =
     {
@@ -55,9 +49,9 @@ public class CoreJobsTests
         int empty = output.IndexOf("> playerNameOkayClick"), named = output.LastIndexOf("> playerNameOkayClick");
         Assert.DoesNotContain("-ChannelnamePopUp", output.Substring(empty, named - empty));
         Assert.Contains("-ChannelnamePopUp", output.Substring(named));
-        Assert.Equal("Joe", Pref("playername"));
-        Assert.Equal("0", Pref("gamescore"));
-        Assert.Equal("200", Pref("territoriesBenifit5"));
+        Assert.Equal("Joe", Game.S("playername"));
+        Assert.Equal("0", Game.S("gamescore"));
+        Assert.Equal("200", Game.S("territoriesBenifit5"));
         Assert.DoesNotContain("Exception", output);
     }
 
@@ -66,8 +60,8 @@ public class CoreJobsTests
     {
         string output = Continued("core2.prefs", new[] { "gamescore", "100", "FBIscore", "0", "levelindicate", "0" }, "tap", "tap", "tap");
         Assert.Contains("gameScoreLabel: \"$ 103\"", output);
-        Assert.Equal("3", Pref("FBIscore"));
-        Assert.Equal("3", Pref("levelindicate"));
+        Assert.Equal("3", Game.S("FBIscore"));
+        Assert.Equal("3", Game.S("levelindicate"));
         Assert.DoesNotContain("Exception", output);
     }
 
@@ -76,7 +70,7 @@ public class CoreJobsTests
     {
         string output = Continued("core3.prefs", new[] { "gamescore", "0", "territorytotal", "5" }, "wait", "3");
         Assert.Contains("territoryLabel: \"$ 5 / Sec\"", output);
-        Assert.Equal("15", Pref("gamescore"));
+        Assert.Equal("15", Game.S("gamescore"));
         Assert.Equal("15", Game.Label(output, "totalterritoryLabel"));
         Assert.DoesNotContain("Exception", output);
     }
@@ -98,12 +92,12 @@ public class CoreJobsTests
     {
         string output = Continued("core5.prefs", new[] { "gamescore", "9000" },
             "TeritoryClick", "MoscowRussiaClick", "MoscowRussiaClick", "SanJoseCostaRicaClick", "LondonUnitedKingdomClick");
-        Assert.Equal("3200", Pref("territoriesPrice0"));
-        Assert.Equal("2", Pref("territoriesLevel0"));
-        Assert.Equal("8000", Pref("territoriesPrice1"));
+        Assert.Equal("3200", Game.S("territoriesPrice0"));
+        Assert.Equal("2", Game.S("territoriesLevel0"));
+        Assert.Equal("8000", Game.S("territoriesPrice1"));
         Assert.Contains("territoryLabel: \"$ 5 / Sec\"", output);
-        Assert.Equal("16000", Pref("territoriesPrice2"));
-        Assert.Equal("0", Pref("territoriesLevel2"));
+        Assert.Equal("16000", Game.S("territoriesPrice2"));
+        Assert.Equal("0", Game.S("territoriesLevel2"));
         Assert.Contains("+storePopUp", output.Substring(output.IndexOf("> LondonUnitedKingdomClick")));
         Assert.DoesNotContain("Exception", output);
     }
@@ -137,7 +131,7 @@ public class CoreJobsTests
         Assert.Contains("+AllGameCharacters[1]", output);
         Assert.Contains("+charactermovement\n", output);
         Assert.Contains("+AllGameCharactersChildObject[1]", output.Substring(output.IndexOf("> charactermovementClose")));
-        Assert.Equal("10", Pref("tatalreput"));
+        Assert.Equal("10", Game.S("tatalreput"));
         Assert.Contains("terrotoryLabel: \"$ 10\"", output);
         Assert.DoesNotContain("Exception", output);
     }
@@ -147,10 +141,10 @@ public class CoreJobsTests
     {
         string output = Continued("core8.prefs", new[] { "gamescore", "200000" },
             "OperationsClick", "SmallApartmentWhiteWidowClick", "SmallApartmentWhiteWidowClick", "LodgeBlueCheeseClick", "PalaceBhangClick");
-        Assert.Equal("52800", Pref("operationsPrice4"));
-        Assert.Equal("2", Pref("operationsLevel4"));
-        Assert.Equal("196060", Pref("totalhrs"));
-        Assert.NotEqual("100", Pref("totalcapacity"));
+        Assert.Equal("52800", Game.S("operationsPrice4"));
+        Assert.Equal("2", Game.S("operationsLevel4"));
+        Assert.Equal("196060", Game.S("totalhrs"));
+        Assert.NotEqual("100", Game.S("totalcapacity"));
         Assert.Contains("+storePopUp", output.Substring(output.IndexOf("> PalaceBhangClick")));
         Assert.DoesNotContain("Exception", output);
     }
@@ -162,8 +156,8 @@ public class CoreJobsTests
             "employeeInfoEdit2Click", "type", "reputationPpoUpNames[1]", "Bob", "employeeInfoEdit2Close",
             "employeeInfoEdit3Click", "type", "reputationPpoUpNames[2]", "Cy", "employeeInfoEdit3Close",
             "employeeInfoEdit2Click", "type", "reputationPpoUpNames[1]", "", "employeeInfoEdit2Close");
-        Assert.Equal("Bob", Pref("employeeinfoname1"));
-        Assert.Equal("Cy", Pref("employeeinfoname2"));
+        Assert.Equal("Bob", Game.S("employeeinfoname1"));
+        Assert.Equal("Cy", Game.S("employeeinfoname2"));
         Assert.Equal("Bob", Game.Label(output, "reputationMainNames[1]"));
         Assert.Contains("-employeeInfoPopup", output);
         Assert.DoesNotContain("Exception", output);
@@ -199,13 +193,13 @@ public class CoreJobsTests
         var gm = Game.Manager;
         for (int i = 0; i < Cities.Length; i++)
         {
-            string price = Pref("territoriesPrice" + i), benefit = Pref("territoriesBenifit" + i), total = Pref("territorytotal");
+            string price = Game.S("territoriesPrice" + i), benefit = Game.S("territoriesBenifit" + i), total = Game.S("territorytotal");
             PlayerPrefs.SetString("gamescore", price);
             typeof(GameManager).GetMethod(Cities[i] + "Click").Invoke(gm, null);
-            Assert.True("0" == Pref("gamescore"), Cities[i]);
-            Assert.Equal((BigInteger.Parse(price) * 2).ToString(), Pref("territoriesPrice" + i));
-            Assert.Equal("1", Pref("territoriesLevel" + i));
-            Assert.Equal((BigInteger.Parse(total) + BigInteger.Parse(benefit)).ToString(), Pref("territorytotal"));
+            Assert.True("0" == Game.S("gamescore"), Cities[i]);
+            Assert.Equal((BigInteger.Parse(price) * 2).ToString(), Game.S("territoriesPrice" + i));
+            Assert.Equal("1", Game.S("territoriesLevel" + i));
+            Assert.Equal((BigInteger.Parse(total) + BigInteger.Parse(benefit)).ToString(), Game.S("territorytotal"));
         }
     }
 
@@ -220,7 +214,7 @@ public class CoreJobsTests
         PlayerPrefs.SetString("levelindicate", "140000");
         level.Invoke(Game.Manager, null);
         Assert.Equal(4, PlayerPrefs.GetInt("gamelevel"));
-        Assert.Equal("0", Pref("levelindicate"));
+        Assert.Equal("0", Game.S("levelindicate"));
         Assert.Equal(1, PlayerPrefs.GetInt("currentlevel3"));
         PlayerPrefs.SetString("levelindicate", "750000");
         level.Invoke(Game.Manager, null);

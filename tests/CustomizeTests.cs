@@ -7,18 +7,12 @@ using Xunit;
 
 public class CustomizeTests
 {
-    // A new player, then the save a finished tutorial leaves: its hand-off at $10002 (tutorialHand,
-    // GM.168) and its end (didtutorialfinish), with money and a level; then the test's own keys.
+    // A new player past the tutorial (Game.PastTutorial) with its hand-off at $10002 (tutorialHand, GM.168)
+    // done, money and a level; then the test's own keys.
     static void World(string save, params object[] keys)
     {
-        Game.Fresh(save, Game.NewPlayer);
-        PlayerPrefs.SetInt("didtutorialfinish", 1);
-        PlayerPrefs.SetInt("tutorialHand", 1);
-        PlayerPrefs.SetString("gamescore", "100000000000");
-        PlayerPrefs.SetInt("gamelevel", 5);
-        for (int i = 0; i + 1 < keys.Length; i += 2)
-            if (keys[i + 1] is int n) PlayerPrefs.SetInt((string)keys[i], n); else PlayerPrefs.SetString((string)keys[i], (string)keys[i + 1]);
-        PlayerPrefs.Save();
+        Game.PastTutorial(save, "tutorialHand", 1, "gamescore", "100000000000", "gamelevel", 5);
+        Game.Set(keys);
     }
 
     [Fact]
@@ -126,13 +120,13 @@ public class CustomizeTests
     public void PigeonShowsAfter25QuietSecondsOfAFinishedTutorialAndPays()
     {
         World("pigeon.prefs");
-        BigInteger before = BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+        BigInteger before = Game.Score;
         string output = Game.Play("pigeon.prefs", "wait", "25.5", "wait", "1", "birdButtonClick");
         int at = output.IndexOf("> wait 1\n", StringComparison.Ordinal);
         Assert.DoesNotContain("+pegionObject", output.Substring(0, at));
         Assert.Contains("+pegionObject", output.Substring(at));
         Assert.Contains("+pegionWhite", output);
-        Assert.Equal(before + BigInteger.Parse(PlayerPrefs.GetString("birdbonus")), BigInteger.Parse(PlayerPrefs.GetString("gamescore")));
+        Assert.Equal(before + BigInteger.Parse(PlayerPrefs.GetString("birdbonus")), Game.Score);
         // An open panel holds the count, and so does an unfinished tutorial.
         World("pigeon.prefs");
         Assert.DoesNotContain("+pegionObject", Game.Play("pigeon.prefs", "TeritoryClick", "wait", "30"));

@@ -8,29 +8,13 @@ using Xunit;
 
 public class StoreAndProgressTests
 {
-    // A new player, then the save past the tutorial with the given score and int keys.
-    static void Save(string save, string score, params (string key, int value)[] ints)
+    // A new player past the tutorial (Game.PastTutorial) with its hand-off done (tutorialHand) and the given
+    // score; then the test's own keys.
+    static void Save(string save, string score, params object[] keys)
     {
-        Game.Fresh(save, Game.NewPlayer);
-        Set(score, ints.Concat(new[] { ("didtutorialfinish", 1), ("tutorialHand", 1) }).ToArray());
+        Game.PastTutorial(save, "tutorialHand", 1, "gamescore", score);
+        Game.Set(keys);
     }
-
-    static void Set(string score, params (string key, int value)[] ints)
-    {
-        if (score != null) PlayerPrefs.SetString("gamescore", score);
-        foreach (var (key, value) in ints) PlayerPrefs.SetInt(key, value);
-        PlayerPrefs.Save();
-    }
-
-    static string Paid(string save, params string[] actions)
-    {
-        Prime31.IAP.paysForTests = true;
-        try { return Game.Play(save, actions); }
-        finally { Prime31.IAP.paysForTests = false; }
-    }
-
-    static string Score => PlayerPrefs.GetString("gamescore");
-    static string[] Taps(int n) => Enumerable.Repeat("tap", n).ToArray();
 
     [Fact]
     public void StorePurchaseIsRefusedAndGrantsNothing()
@@ -42,7 +26,7 @@ public class StoreAndProgressTests
         Assert.Contains("Analytics: crazydealvideogametycoon.earth.unsuccess", output);
         Assert.Contains("IAP: restore found no purchases", output);
         Assert.DoesNotContain("+commonIAPPopup", output);
-        Assert.Equal("1", Score);
+        Assert.Equal("1", Game.S("gamescore"));
         Assert.Equal(0, PlayerPrefs.GetInt("noFbiOnpurchase"));
     }
 
@@ -50,12 +34,12 @@ public class StoreAndProgressTests
     public void PaidCashBoostAddsTheAmountOfTheScoresBandClosedAtTheTop()
     {
         Save("cash.prefs", "20000000000");
-        Assert.Contains("+commonIAPPopupLables[0]", Paid("cash.prefs", "StoreClick", "cashBoostClick"));
-        Assert.Equal("20002000000", Score);
+        Assert.Contains("+commonIAPPopupLables[0]", Game.Paid("cash.prefs", "StoreClick", "cashBoostClick"));
+        Assert.Equal("20002000000", Game.S("gamescore"));
         Assert.Equal(1, PlayerPrefs.GetInt("noFbiOnpurchase"));
-        Set("20000000001");
-        Paid("cash.prefs", "StoreClick", "cashBoostClick");
-        Assert.Equal("220000000001", Score);
+        Game.Set("gamescore", "20000000001");
+        Game.Paid("cash.prefs", "StoreClick", "cashBoostClick");
+        Assert.Equal("220000000001", Game.S("gamescore"));
     }
 
     [Fact]
@@ -65,7 +49,7 @@ public class StoreAndProgressTests
         string output = Game.Play("ads.prefs", "StoreClick", "removeAdsClick");
         Assert.Contains("Analytics: removeads.earth.unsuccess", output);
         Assert.Equal(0, PlayerPrefs.GetInt("purchasednoads"));
-        output = Paid("ads.prefs", "StoreClick", "removeAdsClick");
+        output = Game.Paid("ads.prefs", "StoreClick", "removeAdsClick");
         Assert.Contains("+commonIAPPopupLables[9]", output);
         Assert.Equal(1, PlayerPrefs.GetInt("purchasednoads"));
     }
@@ -84,37 +68,37 @@ public class StoreAndProgressTests
     [Fact]
     public void DealShownAtStageTwoLeavesOutWhatWasBought()
     {
-        Save("deals.prefs", "0", ("specialdealoffercloseonce", 2));
-        Assert.Contains("+specialDealPopUpLabel[0]", Paid("deals.prefs", "Deal1Click"));
+        Save("deals.prefs", "0", "specialdealoffercloseonce", 2);
+        Assert.Contains("+specialDealPopUpLabel[0]", Game.Paid("deals.prefs", "Deal1Click"));
         Assert.Equal(1, PlayerPrefs.GetInt("starterpackBrought"));
-        Assert.Equal("6000000", Score);
+        Assert.Equal("6000000", Game.S("gamescore"));
         string starter = Game.Play("deals.prefs", "specialDealPopupClick");
         Assert.Contains("+deal22normal", starter);
         Assert.DoesNotContain("+deal21normal", starter);
-        Set(null, ("bestdealBrought", 1));
+        Game.Set("bestdealBrought", 1);
         string both = Game.Play("deals.prefs", "specialDealPopupClick");
         Assert.Contains("+deal3\n", both);
         Assert.Contains("+deal32", both);
-        Set(null, ("autoclickerlifeonce", 1));
+        Game.Set("autoclickerlifeonce", 1);
         Assert.Contains("+deal4\n", Game.Play("deals.prefs", "specialDealPopupClick"));
     }
 
     [Fact]
     public void MissionIsDoneByTapsAndSkipsThenClaimedForItsRewardAndTheNextWaits()
     {
-        Save("missions.prefs", "100000", ("gamelevel", 2));
+        Save("missions.prefs", "100000", "gamelevel", 2);
         string output = Game.Play("missions.prefs", "wait", "21", "missionsClick", "missions1skipbuttonclick");
         Assert.Contains("missionmissionLabel: \"Mission 1\"", output);
         Assert.Contains("missionLabel[0]: \"Click 100 times in\\n2 minutes\"", output);
         Assert.Contains("missionPriceLabel[0]: \"Skip for\\n$ 150K\"", output);
         Assert.Contains("+storePopUp", output); // a skip costs 150% of the score when the missions opened
-        Set("1000000");
-        output = Game.Play("missions.prefs", new[] { "wait", "21" }.Then(Taps(101)).Then("wait", "2", "missionsClick",
+        Game.Set("gamescore", "1000000");
+        output = Game.Play("missions.prefs", new[] { "wait", "21" }.Then(Game.Taps(101)).Then("wait", "2", "missionsClick",
             "missions2skipbuttonclick", "missions3skipbuttonclick", "missionsClose", "wait", "4", "missionsclaimReward", "wait", "2", "missionsClick"));
         Assert.Contains("missionPopupLabel: \"Click 100 times in 2 minutes\"", output);
         Assert.Contains("missionrewardLabel: \"you finished mission 1\"", output);
         Assert.Equal(1, PlayerPrefs.GetInt("completedmission1"));
-        Assert.Equal("840121", Score);
+        Assert.Equal("840121", Game.S("gamescore"));
         Assert.Contains("+missionWaitObject", output.Substring(output.LastIndexOf("> missionsClick")));
         Assert.DoesNotContain("Exception", output);
     }
@@ -122,31 +106,30 @@ public class StoreAndProgressTests
     [Fact]
     public void FinishedMissionsAreClaimedOneAtATimeInOrder()
     {
-        Save("order.prefs", "1000", ("gamelevel", 2), ("rewardfirsttime", 1));
+        Save("order.prefs", "1000", "gamelevel", 2, "rewardfirsttime", 1);
         foreach (int m in new[] { 1, 2 })
             for (int t = 1; t <= 3; t++) PlayerPrefs.SetInt("completedmission" + m + "task" + t, 1);
         PlayerPrefs.Save();
         string output = Game.Play("order.prefs", "missionsclaimReward", "wait", "2");
         Assert.Equal(1, PlayerPrefs.GetInt("completedmission1"));
         Assert.Equal(0, PlayerPrefs.GetInt("completedmission2"));
-        Assert.Equal("1200", Score); // mission 1 pays 20%
+        Assert.Equal("1200", Game.S("gamescore")); // mission 1 pays 20%
         Assert.Contains("missionrewardLabel: \"you finished mission 2\"", output); // the next finished one opens
         Game.Play("order.prefs", "missionsclaimReward");
         Assert.Equal(1, PlayerPrefs.GetInt("completedmission2"));
-        Assert.Equal("1320", Score); // mission 2 pays 10%
-        PlayerPrefs.SetInt("missionNexttimerbuffer", 0); // the wait for the next mission is over
-        PlayerPrefs.Save();
+        Assert.Equal("1320", Game.S("gamescore")); // mission 2 pays 10%
+        Game.Set("missionNexttimerbuffer", 0); // the wait for the next mission is over
         Assert.Contains("missionmissionLabel: \"Mission 3\"", Game.Play("order.prefs", "wait", "2", "missionsClick"));
     }
 
     [Fact]
     public void TapChallengeCountsOnlyWithinItsTimeAndATooSlowTryStartsAgain()
     {
-        Save("challenge.prefs", "0", new[] { ("gamelevel", 2), ("rewardfirsttime", 1) }.Concat(Enumerable.Range(1, 45)
-            .SelectMany(m => new[] { "", "task1", "task2", "task3" }.Select(t => ("completedmission" + m + t, 1)))).ToArray());
-        Game.Play("challenge.prefs", new[] { "wait", "21", "tap", "wait", "61" }.Then(Taps(100)).Then("wait", "2"));
+        Save("challenge.prefs", "0", new object[] { "gamelevel", 2, "rewardfirsttime", 1 }.Concat(Enumerable.Range(1, 45)
+            .SelectMany(m => new[] { "", "task1", "task2", "task3" }.SelectMany(t => new object[] { "completedmission" + m + t, 1 }))).ToArray());
+        Game.Play("challenge.prefs", new[] { "wait", "21", "tap", "wait", "61" }.Then(Game.Taps(100)).Then("wait", "2"));
         Assert.Equal(0, PlayerPrefs.GetInt("completedmission46task2")); // 100 taps after 60 s
-        var slowThenQuick = new[] { "tap", "wait", "61" }.Then(Taps(100)).Then("wait", "2").Then(Taps(101)); // 100 taps, then 100 more
+        var slowThenQuick = new[] { "tap", "wait", "61" }.Then(Game.Taps(100)).Then("wait", "2").Then(Game.Taps(101)); // 100 taps, then 100 more
         string output = Game.Play("challenge.prefs", new[] { "wait", "21" }.Then(slowThenQuick).Then("wait", "2"));
         Assert.Equal(1, PlayerPrefs.GetInt("completedmission46task2"));
         Assert.Equal(1, PlayerPrefs.GetInt("completed136"));
@@ -159,18 +142,18 @@ public class StoreAndProgressTests
         Game.Fresh("prestige.prefs", Game.NewPlayer);
         Assert.Equal(0, PlayerPrefs.GetInt("prestigelevel")); // a new player has not prestiged
         Assert.Equal(0, PlayerPrefs.GetInt("firstRestart"));
-        Set("2000000000000", ("didtutorialfinish", 1), ("tutorialHand", 1));
+        Game.Set("gamescore", "2000000000000", "didtutorialfinish", 1, "tutorialHand", 1);
         string output = Game.Play("prestige.prefs", "promtAtBongPopup", "restart35Click", "ResetYesClick", "resetgamepopUpClose",
             "PersitageClick", "GoodRelationshipWithTheGangs", "BongMenuYesClick");
         Assert.Contains("+restartGameActive[34]", output);
         Assert.Contains("BongsEarnedLabel: \"5\"", output);
         Assert.Contains("territoriesPrice[0]: \"760\"", output);
-        Assert.Contains(Score, new[] { "300000000000", "400000000000", "500000000000", "600000000000" });
+        Assert.Contains(Game.S("gamescore"), new[] { "300000000000", "400000000000", "500000000000", "600000000000" });
         Assert.Equal(1, PlayerPrefs.GetInt("prestigelevel"));
         Assert.Equal(5, PlayerPrefs.GetInt("bongPercentageValue4"));
         Assert.DoesNotContain("Exception", output);
         // The next prestige resets the prices again with the discount kept.
-        Set("2000000000000000");
+        Game.Set("gamescore", "2000000000000000");
         output = Game.Play("prestige.prefs", "promtAtBongPopup", "restart20Click", "ResetYesClick");
         Assert.Equal("760", PlayerPrefs.GetString("territoriesPrice0"));
         Assert.Equal(2, PlayerPrefs.GetInt("prestigelevel"));
@@ -180,11 +163,9 @@ public class StoreAndProgressTests
     [Fact]
     public void PrestigeTrackAddsItsTapBonusAndOpensOnlyWhenAffordableAndBelowTheTopLevel()
     {
-        Save("track.prefs", "0", ("bongBarValue0", 1), ("bongPriceValue1", 5), ("bongBarValue2", 4));
-        PlayerPrefs.SetString("tatalreput", "200");
-        PlayerPrefs.Save();
+        Save("track.prefs", "0", "bongBarValue0", 1, "bongPriceValue1", 5, "bongBarValue2", 4, "tatalreput", "200");
         string output = Game.Play("track.prefs", "tap", "PersitageClick", "BudFarmersClub", "WeedLegalization", "BongMenuYesClick");
-        Assert.Equal("210", Score); // 200 per tap + 5%
+        Assert.Equal("210", Game.S("gamescore")); // 200 per tap + 5%
         Assert.DoesNotContain("+bongmenupopup", output); // 0 tokens for a price of 5, and track 2 at level 4
         Assert.Equal(0, PlayerPrefs.GetInt("bongBarValue1"));
         Assert.Equal(4, PlayerPrefs.GetInt("bongBarValue2"));
@@ -193,9 +174,7 @@ public class StoreAndProgressTests
     [Fact]
     public void RestartYesResetsTheSaveOnceAndResetWipesItAndQuits()
     {
-        Save("reset.prefs", "2000000000000", ("gamelevel", 3));
-        PlayerPrefs.SetString("territoriesLevel0", "4");
-        PlayerPrefs.Save();
+        Save("reset.prefs", "2000000000000", "gamelevel", 3, "territoriesLevel0", "4");
         string output = Game.Play("reset.prefs", "restart3Click", "ResetYesClick", "promtAtBongPopup", "restart35Click", "ResetYesClick",
             "ResetYesClick");
         Assert.Equal(1, PlayerPrefs.GetInt("restartYes3Click")); // button 3 has no payout: its flag stays pending

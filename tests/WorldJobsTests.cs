@@ -7,19 +7,13 @@ using Xunit;
 
 public class WorldJobsTests
 {
-    // A new player, then the save given money, a finished tutorial and the first cities' income (the
-    // game seeds none: territoriesBenifit comes from the unseeded doubleterritoriesBenifit keys).
-    static void RichSave(string save, params string[] keys)
+    // A new player past the tutorial (Game.PastTutorial) with money and the first cities' income (the game
+    // seeds none: territoriesBenifit comes from the unseeded doubleterritoriesBenifit keys); then the test's own keys.
+    static void RichSave(string save, params object[] keys)
     {
-        Game.Fresh(save, Game.NewPlayer);
-        PlayerPrefs.SetInt("didtutorialfinish", 1);
-        PlayerPrefs.SetString("gamescore", "100000000000");
-        PlayerPrefs.SetString("territoriesBenifit0", "1");
-        for (int i = 0; i + 1 < keys.Length; i += 2) PlayerPrefs.SetString(keys[i], keys[i + 1]);
-        PlayerPrefs.Save();
+        Game.PastTutorial(save, "gamescore", "100000000000", "territoriesBenifit0", "1");
+        Game.Set(keys);
     }
-
-    static BigInteger Score => BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 
     [Fact]
     public void NewGameIsCreatedOnACitysFirstPurchaseWithItsNameVersionAndIconSaved()
@@ -46,8 +40,7 @@ public class WorldJobsTests
         RichSave("icon.prefs", "newgamenewiconname", "Zed", "newgameiconversion", "95");
         string locked = Game.Play("icon.prefs", "newGamePopupPage4CreateGameIconPopupClick");
         Assert.Contains("+CreateGameIconPopup", locked);
-        PlayerPrefs.SetInt("unlockCreateGameIcon", 1);
-        PlayerPrefs.Save();
+        Game.Set("unlockCreateGameIcon", 1);
         string output = Game.Play("icon.prefs", "newGamePopupPage4CreateGameIconPopupClick", "wait", "1");
         Assert.Contains("+tutorial_script", output);
         Assert.DoesNotContain("+tutorial_script", locked);
@@ -59,8 +52,7 @@ public class WorldJobsTests
     public void IconEditorAddsTintsFlipsLayersAndRemovesPiecesWhileItsGuideStepsOn()
     {
         RichSave("editor.prefs", "newgameiconversion", "5");
-        PlayerPrefs.SetInt("unlockCreateGameIcon", 1);
-        PlayerPrefs.Save();
+        Game.Set("unlockCreateGameIcon", 1);
         Assert.Contains("new_game_version_name: \"V 1.5\"", Game.Play("editor.prefs", "newGamePopupPage4CreateGameIconPopupClick", "wait", "1"));
         var ed = gamemanager_script.ins;
         var guide = tutorial_script.ins;
@@ -145,15 +137,13 @@ public class WorldJobsTests
     [InlineData(1)]
     public void LuckySpinPaysThePrizeItsWheelStopsOn(int level6)
     {
-        RichSave("spin" + level6 + ".prefs");
-        PlayerPrefs.SetInt("currentlevel6", level6);
-        PlayerPrefs.Save();
-        BigInteger before = Score;
+        RichSave("spin" + level6 + ".prefs", "currentlevel6", level6);
+        BigInteger before = Game.Score;
         string output = Game.Play("spin" + level6 + ".prefs", "SpinWheel.spinButton", "SpinWheel.spinButton", "wait", "20");
         var wheel = (SpinWheel)UnityEngine.Object.FindObjectOfType(typeof(SpinWheel));
         int item = (int)Math.Round(((-wheel.transform.eulerAngles.z % 360 + 360) % 360) / 40f) % 9;
         string shown = wheel.spinLabels[item].text.Replace("\n", "");
-        BigInteger won = Score - before;
+        BigInteger won = Game.Score - before;
         Assert.Equal(level6 == 1 ? PlayerPrefs.GetString("spinwheel" + item) : shown, level6 == 1 ? won.ToString() : Short(won));
         Assert.Contains("+spinObjectPopup", output);
         Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "totalEarnedValue"));
@@ -165,17 +155,17 @@ public class WorldJobsTests
     public void TapBonusAddsOneToEightHundredAndThePigeonTwoOrFivePercent()
     {
         RichSave("bonus.prefs");
-        BigInteger before = Score;
+        BigInteger before = Game.Score;
         string output = Game.Play("bonus.prefs", "bonusCollectClick");
         int bonus = PlayerPrefs.GetInt("bonusvalue");
         Assert.InRange(bonus, 100, 800);
-        Assert.Equal(before + bonus, Score);
-        before = Score;
+        Assert.Equal(before + bonus, Game.Score);
+        before = Game.Score;
         output = Game.Play("bonus.prefs", "birdButtonClick", "wait", "3");
         Assert.Contains("+pegionWhite", output);
         Assert.Contains("-pegionWhite", output);
         BigInteger bird = BigInteger.Parse(PlayerPrefs.GetString("birdbonus"));
         Assert.Contains(bird, new[] { before * 2 / 100, before * 5 / 100 });
-        Assert.Equal(before + bird, Score);
+        Assert.Equal(before + bird, Game.Score);
     }
 }
