@@ -46,7 +46,6 @@ namespace UnityEngine
         public static void SetFloat(string key, float value) => Set(key, value);
         public static void SetString(string key, string value) => Set(key, value ?? "");
         public static bool HasKey(string key) => Data.ContainsKey(key);
-        public static void DeleteKey(string key) { if (Data.Remove(key)) dirty = true; }
         public static void DeleteAll() { Data.Clear(); dirty = true; Save(); }
 
         static void Set(string key, object value)

@@ -6,7 +6,6 @@ namespace UnityEngine.SceneManagement
 
     public static class SceneManager
     {
-        public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
         public static void LoadScene(string sceneName, LoadSceneMode mode) => EngineHost.LoadScene(sceneName, mode == LoadSceneMode.Additive);
         public static AsyncOperation UnloadSceneAsync(string sceneName)
         {

@@ -31,8 +31,6 @@ namespace UnityEngine
             });
         }
 
-        public bool isDone => done;
-
         // A coroutine that yields a WWW resumes once the answer is in: the frame waits for it, so the
         // host's engine time and the server's answer keep in step.
         internal bool Answered()
@@ -41,7 +39,6 @@ namespace UnityEngine
             return true;
         }
         public string error => done ? err : null;
-        public byte[] bytes => done ? data : new byte[0];
         public string text => done ? Encoding.UTF8.GetString(data) : "";
 
         public static string EscapeURL(string s) => Uri.EscapeDataString(s);
