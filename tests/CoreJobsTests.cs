@@ -9,18 +9,10 @@ using Xunit;
 
 public class CoreJobsTests
 {
-    // A start on a new save. Changes a test made to the last save outside a run are written to that
-    // save first, or the host's next start would write them into the new one.
-    static string Fresh(string save, params string[] actions)
-    {
-        if (Environment.GetEnvironmentVariable("GAME_PREFS") != null) PlayerPrefs.Save();
-        return Game.Fresh(save, actions);
-    }
-
     // A continued save: the skipped-tutorial player's save (Game.Skipped) with the given keys changed, then the actions.
     static string Continued(string save, string[] keys, params string[] actions)
     {
-        Fresh(save, Game.Skipped);
+        Game.Fresh(save, Game.Skipped);
         Game.Set(keys);
         Game.Set("tutorialHand", 1);
         return Game.Play(save, actions);
@@ -40,7 +32,7 @@ public class CoreJobsTests
     [Fact]
     public void Job1_LaunchSeedsAFreshSaveAndAnEmptyChannelNameIsRefused()
     {
-        string output = Fresh("core1.prefs", "type", "playerNameLabel", "", "playerNameOkayClick", "type", "playerNameLabel", "Joe", "playerNameOkayClick");
+        string output = Game.Fresh("core1.prefs", "type", "playerNameLabel", "", "playerNameOkayClick", "type", "playerNameLabel", "Joe", "playerNameOkayClick");
         Assert.Contains("gameScoreLabel: \"$ 0\"", output);
         Assert.Contains("gameLevelLabel: \"1\"", output);
         Assert.Contains("territoriesPrice[0]: \"800\"", output);
@@ -166,7 +158,7 @@ public class CoreJobsTests
     [Fact]
     public void MoneyIsShortenedToThreeDigitsAndASuffixAndSmallMoneyGetsACommaEachGroup()
     {
-        Fresh("corefmt.prefs");
+        Game.Fresh("corefmt.prefs");
         var gm = Game.Manager;
         string[] suffixes = "K M B T".Split(' ').Concat(Enumerable.Range(0, 26).Select(i => "a" + (char)('a' + i)))
             .Concat(Enumerable.Range(0, 9).Select(i => "b" + (char)('a' + i))).ToArray();
