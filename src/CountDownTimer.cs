@@ -28,7 +28,6 @@ public class CountDownTimer : MonoBehaviour
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         counterValue = PlayerPrefs.GetInt("farmtime");
         activatetimer = true;
-        GoToMaximize();
     }
 
     private void Update()

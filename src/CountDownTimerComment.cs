@@ -37,7 +37,6 @@ public class CountDownTimerComment : MonoBehaviour
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         activatetimer = true;
-        GoToMaximize();
     }
 
     private void Update()
