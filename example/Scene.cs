@@ -101,15 +101,6 @@ public static class Scene
 
     static readonly Dictionary<string, GameObject> made = new Dictionary<string, GameObject>();
 
-    // Loads the main scene: builds it, then Awake/OnEnable (EndScene) and Start plus the first Update (first frame).
-    public static GameManager LoadMain()
-    {
-        var gm = BuildMain();
-        EngineHost.EndScene();
-        EngineHost.Frame(Step);
-        return gm;
-    }
-
     // Builds the main scene's objects between BeginScene and EndScene (the caller ends the scene).
     public static GameManager BuildMain()
     {

@@ -136,7 +136,7 @@ public class CoreJobsTests
         Assert.Equal("52800", Game.S("operationsPrice4"));
         Assert.Equal("2", Game.S("operationsLevel4"));
         Assert.Equal("196060", Game.S("totalhrs"));
-        Assert.NotEqual("100", Game.S("totalcapacity"));
+        Assert.Equal("480100", Game.S("totalcapacity"));
         Assert.Contains("+storePopUp", output.Substring(output.IndexOf("> PalaceBhangClick")));
         Assert.DoesNotContain("Exception", output);
     }

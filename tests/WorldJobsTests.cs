@@ -7,11 +7,10 @@ using Xunit;
 
 public class WorldJobsTests
 {
-    // A new player past the tutorial (Game.PastTutorial) with money and the first cities' income (the game
-    // seeds none: territoriesBenifit comes from the unseeded doubleterritoriesBenifit keys); then the test's own keys.
+    // A new player past the tutorial (Game.PastTutorial) with money; then the test's own keys.
     static void RichSave(string save, params object[] keys)
     {
-        Game.PastTutorial(save, "gamescore", "100000000000", "territoriesBenifit0", "1");
+        Game.PastTutorial(save, "gamescore", "100000000000");
         Game.Set(keys);
     }
 
@@ -31,7 +30,7 @@ public class WorldJobsTests
         Assert.Equal("1", PlayerPrefs.GetString("newgameiconversion"));
         // The popup opens once per city: the second purchase does not reopen it.
         Assert.DoesNotContain("+newGamePopup\n", output.Substring(output.LastIndexOf("> MoscowRussiaClick")));
-        Assert.DoesNotContain("Exception", output.Replace("phpInteraction", ""), StringComparison.Ordinal);
+        Assert.DoesNotContain("Exception", output);
     }
 
     [Fact]

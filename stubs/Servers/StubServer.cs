@@ -23,8 +23,6 @@ namespace Servers
             Task.Run(Loop);
         }
 
-        public void Stop() => listener.Close();
-
         // The file name at the end of the path (so "//a/b/x.php" and "/x.php" both give "x.php").
         protected abstract string Answer(string file, HttpListenerRequest request, out int status);
 

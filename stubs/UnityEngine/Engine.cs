@@ -8,7 +8,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime => EngineHost.deltaTime;
-        public static float time => (float)EngineHost.now;
         public static float timeSinceLevelLoad => (float)(EngineHost.now - EngineHost.levelStart);
     }
 
