@@ -78,28 +78,19 @@ namespace UnityEngine
 
     public class Texture2D : Object
     {
-        public int width, height;
-        public Texture2D(int width, int height) { this.width = width; this.height = height; }
+        public Texture2D(int width, int height) { }
     }
 
     public class Sprite : Object
     {
-        public Texture2D texture;
-        public Rect rect;
-        public Vector2 pivot;
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, rect = rect, pivot = pivot };
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite();
     }
 
     public static class ImageConversion
     {
-        // Reads the size of a PNG; any other data is refused, as undecodable data is by the engine.
-        public static bool LoadImage(Texture2D tex, byte[] data)
-        {
-            if (data == null || data.Length < 24 || data[1] != 'P' || data[2] != 'N' || data[3] != 'G') return false;
-            tex.width = data[16] << 24 | data[17] << 16 | data[18] << 8 | data[19];
-            tex.height = data[20] << 24 | data[21] << 16 | data[22] << 8 | data[23];
-            return true;
-        }
+        // Any data but a PNG is refused, as undecodable data is by the engine.
+        public static bool LoadImage(Texture2D tex, byte[] data) =>
+            data != null && data.Length >= 24 && data[1] == 'P' && data[2] == 'N' && data[3] == 'G';
     }
 
     public class AudioClip : Object { }

@@ -12,7 +12,6 @@ namespace UnityEngine
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
         volatile bool done;
         byte[] data = new byte[0];
-        string err;
         readonly Task request;
 
         public WWW(string url)
@@ -24,9 +23,8 @@ namespace UnityEngine
                 {
                     using var r = await client.GetAsync(url);
                     data = await r.Content.ReadAsByteArrayAsync();
-                    if (!r.IsSuccessStatusCode) err = (int)r.StatusCode + " " + r.ReasonPhrase;
                 }
-                catch (Exception e) { err = e.Message; }
+                catch (Exception) { }
                 done = true;
             });
         }
@@ -38,7 +36,6 @@ namespace UnityEngine
             request.Wait();
             return true;
         }
-        public string error => done ? err : null;
         public string text => done ? Encoding.UTF8.GetString(data) : "";
 
         public static string EscapeURL(string s) => Uri.EscapeDataString(s);
