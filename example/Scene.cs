@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 public static class Scene
@@ -203,14 +204,21 @@ public static class Scene
         return k?.Invoke(new object[] { Array.CreateInstance(k.GetParameters()[0].ParameterType.GetElementType(), 0) });
     }
 
+    // The world editor's movable object of slot i: its collider, widget, sprite and DragMove (the field
+    // activateCommonobjects<i>) are on the one object activateCommonobjects[i], its DragMove off until edit mode.
+    static readonly Regex Movable = new Regex(@"^activateCommonobjects(?:BC|UW|U2D)?\[?(\d+)\]?$");
+
     static object Obj(string field, Type component)
     {
-        var go = new GameObject(Names.TryGetValue(field, out var n) ? n : field);
+        var slot = Movable.Match(field);
+        if (slot.Success) field = "activateCommonobjects[" + slot.Groups[1].Value + "]";
+        if (!slot.Success || !made.TryGetValue(field, out var go) || go == null) go = new GameObject(Names.TryGetValue(field, out var n) ? n : field);
         made[field] = go;
         var c = component == null ? null : Add(go, component);
+        if (c is DragMove d) d.enabled = false;
         if (Extra.TryGetValue(field, out var extra)) foreach (var x in extra) Add(go, Find(x));
         if (component == typeof(Camera)) go.tag = "MainCamera";
-        go.SetActive(StartsActive(go.name, component));
+        go.SetActive(slot.Success || StartsActive(go.name, component));
         return component == null ? go : c;
     }
 

@@ -335,6 +335,15 @@ public partial class GameManager : MonoBehaviour
 			}
 			PlayerPrefs.SetInt("timeronlyonce", 8);
 		}
+		// The world editor's facings (x scale, GM.19-21) of its 111 objects: 1 as drawn.
+		if (PlayerPrefs.GetInt("timeronlyonce") == 8)
+		{
+			for (int i = 1; i <= 111; i++)
+			{
+				PlayerPrefs.SetInt("movableSC" + i, 1);
+			}
+			PlayerPrefs.SetInt("timeronlyonce", 9);
+		}
 		// Pending Android notifications are cleared at startup. GameManager code not visible here
 		// presumably schedules new ones when the game is left.
 		changeBGcolors();

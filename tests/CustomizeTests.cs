@@ -58,23 +58,34 @@ public class CustomizeTests
         Assert.Equal(7, Game.Manager.activateCommonobjectsUW[29].depth);
     }
 
-    // A drag writes the picked prop's place into tempmovableX/Y; Okay saves it for that prop only.
+    // A touch in edit mode picks a staff member: two flips (+1, then -1) and Okay save it mirrored, the rest as drawn.
     [Fact]
-    public void OkaySavesTheMoveOfThePickedPropOnlyAndFlipsAlternate()
+    public void ATouchedStaffMemberIsFlippedAndSavedTheOthersKeepTheirFacing()
     {
-        World("move.prefs", "currentlevel4", 1);
-        Game.Play("move.prefs", "locateCustomize2Click", "EditMenuFlipClick", "EditMenuFlipClick");
-        var gm = Game.Manager;
-        gm.tempmovableX[31] = 12f; gm.tempmovableY[31] = -3f;
-        gm.tempmovableX[30] = 99f;                                    // not picked: stays unsaved
-        gm.EditMenuOkayClick();
-        Assert.Equal(12f, PlayerPrefs.GetFloat("movableX32"));
-        Assert.Equal(-3f, PlayerPrefs.GetFloat("movableY32"));
-        Assert.Equal(new UnityEngine.Vector3(12f, -3f, -5f), gm.activateCommonobjects[31].transform.localPosition);
+        World("staff.prefs");
+        string output = Game.Play("staff.prefs", "EditClick", "touch", "activateCommonobjects[0]", "EditMenuFlipClick",
+            "EditMenuFlipClick", "EditMenuOkayClick");
+        Assert.Contains("+EditMenu", output);
+        Assert.Equal(-1, PlayerPrefs.GetInt("movableSC1"));
+        Assert.Equal(-1f, Game.Manager.SelfEmployedAnim[0].transform.localScale.x);
+        for (int i = 2; i <= 111; i++) Assert.Equal(1, PlayerPrefs.GetInt("movableSC" + i));
+        Assert.Equal(1f, Game.Manager.activateCommonobjects[29].transform.localScale.x);
+    }
+
+    // In move mode the picked prop follows the drag; letting go brings the edit menu back, Okay saves that prop's
+    // place only, and the next start shows it there.
+    [Fact]
+    public void ADraggedPropIsSavedWhereItWasLetGoAndShownThereNextStart()
+    {
+        World("move.prefs", "currentlevel2", 1);
+        string output = Game.Play("move.prefs", "locateCustomize0Click", "EditMenuMoveClick", "drag", "activateCommonobjects[29]",
+            "0.5", "2", "EditMenuOkayClick");
+        Assert.Contains("+EditMenu", output.Substring(output.IndexOf("> drag", StringComparison.Ordinal)));
+        Assert.Equal(0.5f, PlayerPrefs.GetFloat("movableX30"));
+        Assert.Equal(2f, PlayerPrefs.GetFloat("movableY30"));
         Assert.False(PlayerPrefs.HasKey("movableX31"));
-        Assert.Equal(-1, PlayerPrefs.GetInt("movableSC32"));        // two flips: +1 then -1
-        Assert.False(gm.tempmovableBool[31]);
-        PlayerPrefs.Save();
+        Game.Play("move.prefs");
+        Assert.Equal(new UnityEngine.Vector3(0.5f, 2f, -5f), Game.Manager.activateCommonobjects[29].transform.localPosition);
     }
 
     // totalSubscribersBonusCalculation runs 5 s after the level timer starts: one bonus spin per range, once.
