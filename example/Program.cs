@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using UnityEngine;
 
 public static class Program
@@ -22,16 +23,21 @@ public static class Program
         for (int i = 0; i < args.Length && !EngineHost.QuitRequested; i++)
         {
             string a = args[i];
-            if (a == "wait" && i + 1 < args.Length) a += " " + args[++i];
-            string typed = a == "type" && i + 2 < args.Length ? args[i += 2] : null;
-            if (typed != null) a += " " + args[i - 1];
-            Console.WriteLine("> " + a + (typed != null ? " " + typed : ""));
+            // The words that follow the action: wait SECONDS, touch NAME, type FIELD TEXT, drag NAME X Y.
+            int n = a == "wait" || a == "touch" ? 1 : a == "type" ? 2 : a == "drag" ? 3 : 0;
+            if (i + n >= args.Length) n = 0;
+            var p = args[(i + 1)..(i + 1 + n)];
+            Console.WriteLine("> " + string.Join(" ", args[i..(i + n + 1)]));
+            i += n;
             if (a == "quit") break;
             before = Snapshot();
             if (a == "tap") { EngineHost.Touch(gm.weedpacket); EngineHost.Frame(Scene.Step); }
-            else if (a.StartsWith("wait ") && float.TryParse(a.Substring(5), NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds))
-                for (int n = (int)Math.Round(seconds / Scene.Step); n > 0; n--) EngineHost.Frame(Scene.Step);
-            else if (typed != null) Type(a.Substring(5), typed);
+            else if (a == "wait" && n == 1 && float.TryParse(p[0], NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds))
+                for (int k = (int)Math.Round(seconds / Scene.Step); k > 0; k--) EngineHost.Frame(Scene.Step);
+            else if (a == "type" && n == 2) Type(p[0], p[1]);
+            else if (a == "touch" && n == 1) Touch(p[0]);
+            else if (a == "drag" && n == 3 && float.TryParse(p[1], NumberStyles.Float, CultureInfo.InvariantCulture, out var x)
+                && float.TryParse(p[2], NumberStyles.Float, CultureInfo.InvariantCulture, out var y)) Drag(p[0], x, y);
             else if (a == "pause") EngineHost.Pause(true);
             else if (a == "resume") { EngineHost.Pause(false); EngineHost.Frame(Scene.Step); }
             else if (a == "back") { EngineHost.PressKey(KeyCode.Escape); EngineHost.Frame(Scene.Step); }
@@ -47,6 +53,46 @@ public static class Program
         foreach (var go in EngineHost.Objects)
             if (go.name == field && go.GetComponent<UIInput>() != null) { go.GetComponent<UIInput>().value = text; return; }
         Console.WriteLine("no input field: " + field);
+    }
+
+    // NAME or NAME#K: the K-th (from 0) object of that name that still exists, in creation order.
+    static GameObject Named(string name)
+    {
+        var parts = name.Split('#');
+        int k = parts.Length > 1 && int.TryParse(parts[1], out var c) ? c : 0;
+        var go = EngineHost.Objects.Where(o => o.name == parts[0]).ElementAtOrDefault(k);
+        if (go == null) Console.WriteLine("no object: " + name);
+        return go;
+    }
+
+    // `touch NAME`: a Button there is clicked through its onClick, any other object is touched as by `tap`.
+    static void Touch(string name)
+    {
+        var go = Named(name);
+        if (go == null) return;
+        var button = go.GetComponent<UnityEngine.UI.Button>();
+        if (button != null) EventSystem.pending = button.onClick.Invoke;
+        else EngineHost.Touch(go);
+        EngineHost.Frame(Scene.Step);
+    }
+
+    // `drag NAME X Y`: touch down on NAME, hold while the pointer moves to the world point (X, Y) over 5 frames,
+    // release; then prints where the object is.
+    static void Drag(string name, float x, float y)
+    {
+        var go = Named(name);
+        if (go == null) return;
+        var from = go.transform.position;
+        EngineHost.Touch(go);
+        EngineHost.Frame(Scene.Step);
+        for (int k = 1; k <= 5; k++)
+        {
+            EngineHost.Hold(from + (new Vector3(x, y, from.z) - from) * (k / 5f));
+            EngineHost.Frame(Scene.Step);
+        }
+        EngineHost.Frame(Scene.Step);
+        var at = go.transform.position;
+        Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} at ({1:0.##}, {2:0.##})", name, at.x, at.y));
     }
 
     class View

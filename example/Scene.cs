@@ -74,8 +74,9 @@ public static class Scene
 
     // Initial active state. The rule: a GameObject field's object starts hidden, a component field's object shown.
     // The exceptions: the product, the staff list (its grid re-centres when a character walks in), and
-    // the editor's prefabs (the scripts on their copies must run).
-    static readonly string[] StartShown = { "WeedPacket", "ReputationScrollViewSetValues", "content_prefab", "current_content_button_prefab" };
+    // the editor's prefabs (the scripts on their copies must run) and the parents it puts their copies under.
+    static readonly string[] StartShown = { "WeedPacket", "ReputationScrollViewSetValues", "content_prefab", "current_content_button_prefab",
+        "content_parent", "current_content_parent", "current_content_button_parent" };
     static bool StartsActive(string name, Type component) => component != null || StartShown.Contains(name);
 
     // Field names whose object gets another name, and components the code fetches with GetComponent on a field's object.
@@ -126,15 +127,21 @@ public static class Scene
     }
 
     // A button press: "Handler" is a public no-argument GameManager method, "Script.Handler" one on that
-    // loaded scene script. It runs in the next frame's Update; false if there is no such handler.
+    // loaded scene script; "Handler:N" passes the number N set on the button to a Handler(int). It runs in the
+    // next frame's Update; false if there is no such handler.
     public static bool Press(string name)
     {
-        int dot = name.IndexOf('.');
-        var t = Find(dot > 0 ? name.Substring(0, dot) : "GameManager");
+        var parts = name.Split(':');
+        int number = 0;
+        bool numbered = parts.Length == 2 && int.TryParse(parts[1], out number);
+        int dot = parts[0].IndexOf('.');
+        var t = Find(dot > 0 ? parts[0].Substring(0, dot) : "GameManager");
         var target = t == null ? null : UnityEngine.Object.FindObjectOfType(t);
-        var m = target?.GetType().GetMethod(name.Substring(dot + 1), BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
-        if (m == null || m.ReturnType != typeof(void)) return false;
-        EventSystem.pending = (Action)Delegate.CreateDelegate(typeof(Action), target, m);
+        var m = target?.GetType().GetMethod(parts[0].Substring(dot + 1), BindingFlags.Public | BindingFlags.Instance, null,
+            numbered ? new[] { typeof(int) } : Type.EmptyTypes, null);
+        if (m == null || m.ReturnType != typeof(void) || parts.Length > 1 && !numbered) return false;
+        var d = Delegate.CreateDelegate(numbered ? typeof(Action<int>) : typeof(Action), target, m);
+        EventSystem.pending = numbered ? () => ((Action<int>)d)(number) : (Action)d;
         EngineHost.Frame(Step);
         return true;
     }

@@ -23,7 +23,8 @@ namespace UnityEngine.UI
     {
         public class ButtonClickedEvent : UnityEvent { }
 
-        public ButtonClickedEvent onClick = new ButtonClickedEvent();
+        // A copy gets its own event: listeners added at run time are not copied.
+        public ButtonClickedEvent onClick { get; } = new ButtonClickedEvent();
     }
 
     public class ScrollRect : MonoBehaviour

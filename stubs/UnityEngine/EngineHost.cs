@@ -35,7 +35,7 @@ namespace UnityEngine
         internal static float deltaTime;
         internal static GameObject touched;
         static int frameCount, depth;
-        static bool touchPending, upPending;
+        static bool touchPending, holdPending, upPending;
         static KeyCode? keyPending;
 
         public static bool QuitRequested { get; set; }
@@ -69,9 +69,10 @@ namespace UnityEngine
                 EngineHost.deltaTime = deltaTime;
                 now += deltaTime;
                 Input.down = touchPending;
-                Input.up = !touchPending && upPending;
-                upPending = touchPending;
-                touchPending = false;
+                Input.held = holdPending;
+                Input.up = !touchPending && !holdPending && upPending;
+                upPending = touchPending || holdPending;
+                touchPending = holdPending = false;
                 Input.key = keyPending;
                 keyPending = null;
                 var all = Behaviours();
@@ -91,7 +92,7 @@ namespace UnityEngine
                 RunCoroutines();
             }
             finally { Exit(); }
-            Input.down = Input.up = false;
+            Input.down = Input.held = Input.up = false;
             Input.key = null;
             PlayerPrefs.SaveIfChanged();
         }
@@ -105,6 +106,13 @@ namespace UnityEngine
             Input.mousePosition = target.transform.position;
             if (target.GetComponent<Collider>() == null) target.AddComponent<BoxCollider>();
             if (target.GetComponent<Collider2D>() == null) target.AddComponent<BoxCollider2D>();
+        }
+
+        // The next frame sees the touch still held (no button down or up) with the pointer at position.
+        public static void Hold(Vector3 position)
+        {
+            holdPending = true;
+            Input.mousePosition = position;
         }
 
         public static void PressKey(KeyCode key) => keyPending = key;
@@ -145,9 +153,9 @@ namespace UnityEngine
             deltaTime = 0;
             frameCount = depth = 0;
             touched = null;
-            touchPending = upPending = false;
+            touchPending = holdPending = upPending = false;
             keyPending = null;
-            Input.down = Input.up = false;
+            Input.down = Input.held = Input.up = false;
             Input.key = null;
             Input.mousePosition = default;
             QuitRequested = false;

@@ -1,11 +1,12 @@
 // Stand-in for the Unity engine's input, camera and ray casting: the host says which object the player
-// touches (EngineHost.Touch) and the rays hit that object; screen and world points map one to one.
+// touches (EngineHost.Touch) or holds while dragging it (EngineHost.Hold) and the rays hit that object; screen and
+// world points map one to one.
 using System;
 
 namespace UnityEngine
 {
     public enum KeyCode { Escape = 27 }
-    public enum TouchPhase { Began }
+    public enum TouchPhase { Began, Moved }
 
     public struct Touch
     {
@@ -15,9 +16,9 @@ namespace UnityEngine
 
     public static class Input
     {
-        internal static bool down, up;
+        internal static bool down, held, up;
         internal static KeyCode? key;
-        public static int touchCount => down ? 1 : 0;
+        public static int touchCount => down || held ? 1 : 0;
         public static Vector3 mousePosition { get; internal set; }
         public static bool GetMouseButtonDown(int button) => button == 0 && down;
         public static bool GetMouseButtonUp(int button) => button == 0 && up;
@@ -25,7 +26,7 @@ namespace UnityEngine
         public static Touch GetTouch(int index)
         {
             if (index >= touchCount) throw new ArgumentException("Index out of bounds.");
-            return new Touch { position = mousePosition, phase = TouchPhase.Began };
+            return new Touch { position = mousePosition, phase = down ? TouchPhase.Began : TouchPhase.Moved };
         }
     }
 
