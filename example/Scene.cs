@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 public static class Scene
@@ -74,8 +75,9 @@ public static class Scene
 
     // Initial active state. The rule: a GameObject field's object starts hidden, a component field's object shown.
     // The exceptions: the product, the staff list (its grid re-centres when a character walks in), and
-    // the editor's prefabs (the scripts on their copies must run).
-    static readonly string[] StartShown = { "WeedPacket", "ReputationScrollViewSetValues", "content_prefab", "current_content_button_prefab" };
+    // the editor's prefabs (the scripts on their copies must run) and the parents it puts their copies under.
+    static readonly string[] StartShown = { "WeedPacket", "ReputationScrollViewSetValues", "content_prefab", "current_content_button_prefab",
+        "content_parent", "current_content_parent", "current_content_button_parent" };
     static bool StartsActive(string name, Type component) => component != null || StartShown.Contains(name);
 
     // Field names whose object gets another name, and components the code fetches with GetComponent on a field's object.
@@ -117,15 +119,21 @@ public static class Scene
     }
 
     // A button press: "Handler" is a public no-argument GameManager method, "Script.Handler" one on that
-    // loaded scene script. It runs in the next frame's Update; false if there is no such handler.
+    // loaded scene script; "Handler:N" passes the number N set on the button to a Handler(int). It runs in the
+    // next frame's Update; false if there is no such handler.
     public static bool Press(string name)
     {
-        int dot = name.IndexOf('.');
-        var t = Find(dot > 0 ? name.Substring(0, dot) : "GameManager");
+        var parts = name.Split(':');
+        int number = 0;
+        bool numbered = parts.Length == 2 && int.TryParse(parts[1], out number);
+        int dot = parts[0].IndexOf('.');
+        var t = Find(dot > 0 ? parts[0].Substring(0, dot) : "GameManager");
         var target = t == null ? null : UnityEngine.Object.FindObjectOfType(t);
-        var m = target?.GetType().GetMethod(name.Substring(dot + 1), BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
-        if (m == null || m.ReturnType != typeof(void)) return false;
-        EventSystem.pending = (Action)Delegate.CreateDelegate(typeof(Action), target, m);
+        var m = target?.GetType().GetMethod(parts[0].Substring(dot + 1), BindingFlags.Public | BindingFlags.Instance, null,
+            numbered ? new[] { typeof(int) } : Type.EmptyTypes, null);
+        if (m == null || m.ReturnType != typeof(void) || parts.Length > 1 && !numbered) return false;
+        var d = Delegate.CreateDelegate(numbered ? typeof(Action<int>) : typeof(Action), target, m);
+        EventSystem.pending = numbered ? () => ((Action<int>)d)(number) : (Action)d;
         EngineHost.Frame(Step);
         return true;
     }
@@ -194,14 +202,21 @@ public static class Scene
         return k?.Invoke(new object[] { Array.CreateInstance(k.GetParameters()[0].ParameterType.GetElementType(), 0) });
     }
 
+    // The world editor's movable object of slot i: its collider, widget, sprite and DragMove (the field
+    // activateCommonobjects<i>) are on the one object activateCommonobjects[i], its DragMove off until edit mode.
+    static readonly Regex Movable = new Regex(@"^activateCommonobjects(?:BC|UW|U2D)?\[?(\d+)\]?$");
+
     static object Obj(string field, Type component)
     {
-        var go = new GameObject(Names.TryGetValue(field, out var n) ? n : field);
+        var slot = Movable.Match(field);
+        if (slot.Success) field = "activateCommonobjects[" + slot.Groups[1].Value + "]";
+        if (!slot.Success || !made.TryGetValue(field, out var go) || go == null) go = new GameObject(Names.TryGetValue(field, out var n) ? n : field);
         made[field] = go;
         var c = component == null ? null : Add(go, component);
+        if (c is DragMove d) d.enabled = false;
         if (Extra.TryGetValue(field, out var extra)) foreach (var x in extra) Add(go, Find(x));
         if (component == typeof(Camera)) go.tag = "MainCamera";
-        go.SetActive(StartsActive(go.name, component));
+        go.SetActive(slot.Success || StartsActive(go.name, component));
         return component == null ? go : c;
     }
 
