@@ -1,6 +1,6 @@
 // The game's start: loads the main scene, then runs the player's actions given as arguments and after each
-// prints what changed on screen (label texts, objects shown "+name" or hidden "-name"); the engine's log lines
-// come out as they happen.
+// prints what changed on screen (label texts, pictures, objects shown "+name" or hidden "-name"); the engine's
+// log lines come out as they happen.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -111,6 +111,9 @@ public static class Program
             if (label != null) s.Texts[label] = label.text;
             var text = go.GetComponent<UnityEngine.UI.Text>();
             if (text != null) s.Texts[text] = text.text;
+            var p = go.GetComponent<SpriteRenderer>();
+            if (p != null) s.Texts[p] = string.Format(CultureInfo.InvariantCulture, "{0} order {1} color {2:0.##} {3:0.##} {4:0.##} {5:0.##}{6}",
+                p.sprite?.name, p.sortingOrder, p.color.r, p.color.g, p.color.b, p.color.a, p.flipX ? " flipped" : "");
         }
         return s;
     }

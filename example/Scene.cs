@@ -50,8 +50,8 @@ public static class Scene
         Set(68, "newGamePopupPagesFourTransperent");
         Set(37, "restartGameActive");
         Set(18, "missionsClickTimer missionClickBool");
-        Set(12, "loadings spriteAnimationObjects femalespriteAnimationObjects");
-        Set(11, "storeTransperntBox LeaderBoardObjectsOnline");
+        Set(12, "loadings spriteAnimationObjects femalespriteAnimationObjects storeTransperntBox");
+        Set(11, "LeaderBoardObjectsOnline");
         Set(10, "rankingTransperntBox newGamePopupPagesTwoTransperent commonIAPPopupLables specialDealPopUpLabel");
         Set(9, "BGS BGSBC BGSUDSV spinLabels prize");
         Set(7, "PrestigepriceObjects PrestigeLevelPercent PrestigePrice PrestigeTransperntBox PrestigeBar storeItemsupdate");
@@ -64,7 +64,7 @@ public static class Scene
         Set(6, "newGamePopupPagesOneTransperent"); // stories 0..5
         Set(11, "tuto_steps_ar"); // the editor's guide has steps 1..11 (tuto_step_11)
         // The editor's picture lists: the buttons that pass element_no are not in the code; 10 each.
-        Set(10, "bg_sprites_ar elements_sprites_ar fonts_sprites_ar color_tint_ar");
+        Set(10, "bg_sprites_ar elements_sprites_ar fonts_sprites_ar");
     }
 
     // Scripts that live on prefabs the code spawns or on objects another script's field holds: no scene object of their own.
@@ -91,10 +91,12 @@ public static class Scene
         ["content_prefab"] = new[] { "UnityEngine.SpriteRenderer", "UnityEngine.BoxCollider2D", "content_moving_script" },
         ["current_content_button_prefab"] = new[] { "UnityEngine.UI.Button", "current_content_selected_script" },
     };
-    // Values set in the scene that the code needs: the wheel's prize codes in the order of SpinWheel's payout table.
+    // Values set in the scene that the code needs: the wheel's prize codes in the order of SpinWheel's payout table,
+    // the editor's 10 tints and the first lettering's white.
     static readonly Dictionary<string, object> Values = new Dictionary<string, object>
     {
         ["prize"] = new List<int> { 10, 90, 80, 70, 60, 50, 40, 30, 20 },
+        ["color_tint_ar"] = Enumerable.Range(0, 10).Select(i => new Color(i / 10f, 0, 0)).ToArray(), ["current_color_tint"] = Color.white,
     };
 
     // Left empty in the scene: working references the code sets itself and checks for null (gamemanager_script).
@@ -120,7 +122,10 @@ public static class Scene
             .Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !t.Name.StartsWith("DragMove")
                 && !NotSceneScripts.Contains(t.Name) && !CustomIconScene.Contains(t.Name))
             .Select(t => t.Name).OrderBy(n => n == "GameManager" ? "" : n, StringComparer.Ordinal);
-        var gm = (GameManager)Build(names)[0];
+        var scripts = Build(names);
+        // The new-game loading sits under the first creation popup: it starts when that opens.
+        scripts.First(s => s is NewGamePopUpScript).transform.SetParent(made["createNewGamePopUp"].transform);
+        var gm = (GameManager)scripts[0];
         new GameObject("EventSystem").AddComponent<EventSystem>();
         new GameObject("AdViewTest").AddComponent<AdViewTest>(); // the ad SDK's sample view, removed after a no-ads purchase
         return gm;
@@ -203,9 +208,9 @@ public static class Scene
             foreach (var x in a) list.Add(x);
             return list;
         }
-        // Assets (Sprite, AudioClip, AnimationCurve ...): a blank one.
+        // Assets (Sprite, AudioClip, AnimationCurve ...): a blank one, named after its field where it has a name.
         if (t.IsValueType || t.IsAbstract || t.Namespace != "UnityEngine") return null;
-        if (t.GetConstructor(Type.EmptyTypes) != null) return Activator.CreateInstance(t);
+        if (t.GetConstructor(Type.EmptyTypes) != null) { var asset = Activator.CreateInstance(t); if (asset is UnityEngine.Object o) o.name = name; return asset; }
         var k = t.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == 1 && c.GetParameters()[0].IsDefined(typeof(ParamArrayAttribute)));
         return k?.Invoke(new object[] { Array.CreateInstance(k.GetParameters()[0].ParameterType.GetElementType(), 0) });
     }

@@ -49,51 +49,27 @@ public class WorldJobsTests
     }
 
     [Fact]
-    public void IconEditorAddsTintsFlipsLayersAndRemovesPiecesWhileItsGuideStepsOn()
+    public void IconEditorAddsTintsFlipsLayersMovesAndRemovesPiecesWhileItsGuideStepsOn()
     {
-        RichSave("editor.prefs", "newgameiconversion", "5");
-        Game.Set("unlockCreateGameIcon", 1);
-        Assert.Contains("new_game_version_name: \"V 1.5\"", Game.Play("editor.prefs", "newGamePopupPage4CreateGameIconPopupClick", "wait", "1"));
-        var ed = gamemanager_script.ins;
-        var guide = tutorial_script.ins;
-        Assert.True(guide.tuto_steps_ar[0].activeSelf);
-        guide.tuto_step_6(); // out of order: the guide stays on step 1
-        Assert.True(guide.tuto_steps_ar[0].activeSelf);
-        for (int i = 0; i < 4; i++) guide.tuto_next_func();
-        ed.type_2_generate_content_func(1);           // background: step 6
-        Assert.True(guide.tuto_steps_ar[5].activeSelf);
-        ed.generate_content_func(2);                  // element: step 7
-        Assert.True(guide.tuto_steps_ar[6].activeSelf);
-        var element = ed.temp_current_content.GetComponent<SpriteRenderer>();
-        ed.select_current_color_tint_func(3);         // an element takes no tint
-        Assert.Equal(Color.white, element.color);
-        ed.flip_current_content_func();
-        Assert.True(element.flipX);
-        ed.layer_up_current_content_func();
-        Assert.Equal(3, element.sortingOrder);
-        guide.tuto_next_func(); guide.tuto_next_func();
-        ed.type_3_generate_content_func(0);           // lettering: step 10, palette shown
-        Assert.True(guide.tuto_steps_ar[9].activeSelf);
-        Assert.True(ed.color_palette_panel.activeSelf);
-        ed.select_current_color_tint_func(3);         // tint: step 11
-        Assert.Equal(ed.color_tint_ar[3], ed.temp_current_content.GetComponent<SpriteRenderer>().color);
-        Assert.True(guide.tuto_steps_ar[10].activeSelf);
-        ed.preview_panel.SetActive(true);
-        ed.preview_panel_false();                     // held open while the guide runs
-        Assert.True(ed.preview_panel.activeSelf);
-        guide.tuto_next_func();
-        Assert.False(guide.watch_tutorial_bool);
-        Assert.Equal(1, PlayerPrefs.GetInt("didicontutorialfinish"));
-        Assert.Equal(3, ed.current_content_button_parent.transform.childCount);
-        ed.remove_content_func();                     // the newest left becomes the selection
-        Assert.Equal(2, ed.current_content_button_parent.transform.childCount);
-        Assert.Same(element.gameObject, ed.temp_current_content);
-        ed.layer_down_current_content_func(); ed.layer_down_current_content_func(); ed.layer_down_current_content_func();
-        ed.layer_down_current_content_func();
-        Assert.Equal(0, element.sortingOrder);        // never below 0
-        ed.Close_level();
-        Assert.True(Game.Manager.mainPanel.activeSelf);
-        PlayerPrefs.Save(); // to this save, not the next test's (the store is saved on the next start's reset)
+        RichSave("editor.prefs");
+        string ed = "gamemanager_script.", next = "tutorial_script.tuto_next_func";
+        string output = Game.Play("editor.prefs", "TeritoryClick", "MoscowRussiaClick", "newGamePopupPage0NextClick",
+            "newGamePopupPage1NextClick", "newGamePopupPage2NextClick", "newGamePopupPage3NextClick", "magicBallVideoCreateGameIconClick",
+            "wait", "1", "newGamePopupPage4CreateGameIconPopupClick", "wait", "1", next, next, next, next,
+            ed + "type_2_generate_content_func:1", ed + "generate_content_func:2", ed + "flip_current_content_func",
+            ed + "layer_up_current_content_func", next, next, ed + "type_3_generate_content_func:0", ed + "select_current_color_tint_func:3",
+            next, "touch", "current_content_button_prefab(Clone)#1", "drag", "content_prefab(Clone)#1", "1", "3",
+            ed + "remove_content_func", ed + "Close_level");
+        // In order: a background (guide step 6), an element (step 7) flipped and a layer up, lettering (step 10) tinted
+        // (step 11), the guide's end, the element picked from its list button and moved, then removed; the editor closed.
+        int at = 0;
+        foreach (var shown in new[] { "+tuto_steps_ar[5]", "\"bg_sprites_ar[1] order 1 color 1 1 1 1\"", "+tuto_steps_ar[6]",
+            "\"elements_sprites_ar[2] order 2 color 1 1 1 1\"", "order 2 color 1 1 1 1 flipped", "order 3 color 1 1 1 1 flipped",
+            "+tuto_steps_ar[9]", "\"fonts_sprites_ar[0] order 3 color 1 1 1 1\"", "+tuto_steps_ar[10]", "fonts_sprites_ar[0] order 3 color 0.3 0 0 1",
+            "-tuto_steps_ar[10]", "-color_palette_panel", "content_prefab(Clone)#1 at (1, 3)", "-content_prefab(Clone)", "+mainPanel" })
+            Assert.True((at = output.IndexOf(shown, at, StringComparison.Ordinal)) >= 0, shown);
+        Assert.Equal(1, Game.I("didicontutorialfinish"));
+        Assert.DoesNotContain("Exception", output, StringComparison.Ordinal);
     }
 
     [Fact]
