@@ -611,7 +611,6 @@ PlayerPrefs.SetString ("territoriesPrice0", "800");
 		} else {
 			gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
 		}
-		gameLevelLabel.text = PlayerPrefs.GetInt ("gamelevel").ToString ();
 		// Refreshes the cached fields from the keys written above, so later code in this class
 		// sees the reset values instead of the old run's values.
 		tatalreput = PlayerPrefs.GetString ("tatalreput");
@@ -640,70 +639,10 @@ PlayerPrefs.SetString ("territoriesPrice0", "800");
 		CheatBtnDeactive.SetActive (true);
 		presstigePopUP.SetActive (false);
 		resetgamepopUp.SetActive (true);
-		// Loops over reputationLevel.Length and indexes AllGameCharacters with the same index, so
-		// AllGameCharacters needs at least that many entries. A character is shown only when its
-		// reputation level is at least 1.
-		for (int i = 0; i < reputationLevel.Length; i++) {
-			// The stored level must be plain digits, because any other text makes BigInteger.Parse
-			// throw.
-			if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel" + i)) >= 1) {
-				AllGameCharacters [i].SetActive (true);
-			} else {
-				AllGameCharacters [i].SetActive (false);
-			}
-		}
 		// This is cleared just before it is read at BGS[8], so BGS[8] is always hidden during a
 		// reset.
 		PlayerPrefs.SetInt ("activateBG6", 0);
-		// Each background is tied to one reputation slot (0, 3, 5, 9, 16, 29, 31 and 33). With the
-		// levels written above, only BGS[0] ends up active.
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel0")) >= 1) {
-			BGS [0].SetActive (true);
-		} else {
-			BGS [0].SetActive (false);
-		}
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel3")) >= 1) {
-			BGS [1].SetActive (true);
-		} else {
-			BGS [1].SetActive (false);
-		}
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel5")) >= 1) {
-			BGS [2].SetActive (true);
-		} else {
-			BGS [2].SetActive (false);
-		}
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel9")) >= 1) {
-			BGS [3].SetActive (true);
-		} else {
-			BGS [3].SetActive (false);
-		}
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel16")) >= 1) {
-			BGS [4].SetActive (true);
-		} else {
-			BGS [4].SetActive (false);
-		}
-
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel29")) >= 1) {
-			BGS [5].SetActive (true);
-		} else {
-			BGS [5].SetActive (false);
-		}
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel31")) >= 1) {
-			BGS [6].SetActive (true);
-		} else {
-			BGS [6].SetActive (false);
-		}
-
-		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel33")) >= 1) {
-			BGS [7].SetActive (true);
-		} else {
-			BGS [7].SetActive (false);
-		}
-		if (PlayerPrefs.GetInt ("activateBG6") == 1) {
-			BGS [8].SetActive (true);
-		} else {
-			BGS [8].SetActive (false);
-		}
+		levelStaffAndBGSActivate ();
 		// Runs a second time here, after the backgrounds have been set. The first call came right
 		// after prestigelevel was raised.
 		earthPropsActivate ();
@@ -2021,6 +1960,76 @@ PlayerPrefs.SetString ("territoriesPrice0", "800");
 			}
 						// Set last so the cleanup above finishes before it is marked as done.
 						PlayerPrefs.SetInt ("excuteonlyoncePrestige", 1);
+		}
+	}
+
+	/// <summary>
+	/// Shows the saved level, the staff hired and the backgrounds they unlock; resetGame and a continued
+	/// save's Start both use it.
+	/// </summary>
+	void levelStaffAndBGSActivate ()
+	{
+		gameLevelLabel.text = PlayerPrefs.GetInt ("gamelevel").ToString ();
+		// Loops over reputationLevel.Length and indexes AllGameCharacters with the same index, so
+		// AllGameCharacters needs at least that many entries. A character is shown only when its
+		// reputation level is at least 1.
+		for (int i = 0; i < reputationLevel.Length; i++) {
+			// The stored level must be plain digits, because any other text makes BigInteger.Parse
+			// throw.
+			if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel" + i)) >= 1) {
+				AllGameCharacters [i].SetActive (true);
+			} else {
+				AllGameCharacters [i].SetActive (false);
+			}
+		}
+		// Each background is tied to one reputation slot (0, 3, 5, 9, 16, 29, 31 and 33), and BGS[8]
+		// to activateBG6.
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel0")) >= 1) {
+			BGS [0].SetActive (true);
+		} else {
+			BGS [0].SetActive (false);
+		}
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel3")) >= 1) {
+			BGS [1].SetActive (true);
+		} else {
+			BGS [1].SetActive (false);
+		}
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel5")) >= 1) {
+			BGS [2].SetActive (true);
+		} else {
+			BGS [2].SetActive (false);
+		}
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel9")) >= 1) {
+			BGS [3].SetActive (true);
+		} else {
+			BGS [3].SetActive (false);
+		}
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel16")) >= 1) {
+			BGS [4].SetActive (true);
+		} else {
+			BGS [4].SetActive (false);
+		}
+
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel29")) >= 1) {
+			BGS [5].SetActive (true);
+		} else {
+			BGS [5].SetActive (false);
+		}
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel31")) >= 1) {
+			BGS [6].SetActive (true);
+		} else {
+			BGS [6].SetActive (false);
+		}
+
+		if (BigInteger.Parse (PlayerPrefs.GetString ("reputationLevel33")) >= 1) {
+			BGS [7].SetActive (true);
+		} else {
+			BGS [7].SetActive (false);
+		}
+		if (PlayerPrefs.GetInt ("activateBG6") == 1) {
+			BGS [8].SetActive (true);
+		} else {
+			BGS [8].SetActive (false);
 		}
 	}
 }

@@ -169,7 +169,7 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetInt("firsttimechannel", 0);
 		}
 		// timeronlyonce is a save-format version. Each block seeds its keys and bumps the version,
-		// so on one launch a new install walks 0→7, and an older save runs only the steps it
+		// so on one launch a new install walks 0→8, and an older save runs only the steps it
 		// lacks. A new step must test for 8 and set 9, placed after the last block.
 		if (PlayerPrefs.GetInt("timeronlyonce") == 0)
 		{
@@ -544,8 +544,9 @@ public partial class GameManager : MonoBehaviour
 
 	/// <summary>
 	/// Runs once after every Awake. A fresh save holds only the keys Awake seeds, so resetGame
-	/// seeds the rest, without its reset-done popup and the prestige it counts; a continued save loads the cached
-	/// totals; then the timers are found and the per-second parts are started.
+	/// seeds the rest, without its reset-done popup, the prestige it counts and its mission cleanup mark; a
+	/// continued save loads the cached totals and shows what it holds; then the timers are found and the
+	/// per-second parts are started.
 	/// </summary>
 	private void Start()
 	{
@@ -555,6 +556,7 @@ public partial class GameManager : MonoBehaviour
 			resetgamepopUpClose();
 			PlayerPrefs.SetInt("prestigelevel", 0);
 			PlayerPrefs.SetInt("firstRestart", 0);
+			PlayerPrefs.SetInt("excuteonlyoncePrestige", 0);
 		}
 		// A continued save: the cached totals the timers and purchases add to, and their labels.
 		tatalreput = PlayerPrefs.GetString("tatalreput");
@@ -562,6 +564,24 @@ public partial class GameManager : MonoBehaviour
 		totalterritory = PlayerPrefs.GetString("totalterritoryLabel");
 		commonlabelterritoryvalues();
 		commonlabelterrotriesvalues();
+		levelStaffAndBGSActivate();
+		earthPropsActivate();
+		if (PlayerPrefs.GetInt("male") == 1)
+		{
+			charcterMaleClick();
+		}
+		if (PlayerPrefs.GetInt("female") == 1)
+		{
+			charcterFemaleClick();
+		}
+		// "sound" and "music" are 1 when switched off (see SoundOff and MusicOff).
+		mycameraAS.enabled = PlayerPrefs.GetInt("sound") == 0;
+		BgAudio.gameObject.SetActive(PlayerPrefs.GetInt("music") == 0);
+		// Launches of a finished save, read by the review and feedback prompts.
+		if (PlayerPrefs.GetInt("didtutorialfinish") == 1)
+		{
+			PlayerPrefs.SetInt("reviewgamelaunchoffer", PlayerPrefs.GetInt("reviewgamelaunchoffer") + 1);
+		}
 		cdt = (CountDownTimer)FindObjectOfType(typeof(CountDownTimer));
 		cdtr2 = (CountDownTimerRoom2)FindObjectOfType(typeof(CountDownTimerRoom2));
 		cdtr3 = (CountDownTimerRoom3)FindObjectOfType(typeof(CountDownTimerRoom3));

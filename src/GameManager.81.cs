@@ -145,6 +145,16 @@ public partial class GameManager : MonoBehaviour {
 				Soundon.SetActive(true);
 				Soundoff.SetActive(false);
 			}
+			if(PlayerPrefs.GetInt("music")==0)
+			{
+				Musicon.SetActive(false);
+				Musicoff.SetActive(true);
+			}
+			else if(PlayerPrefs.GetInt("music")==1)
+			{
+				Musicon.SetActive(true);
+				Musicoff.SetActive(false);
+			}
 
 			storeSettingLabel.text = "Settings";
 		}
@@ -174,6 +184,16 @@ public partial class GameManager : MonoBehaviour {
 			{
 				Soundon.SetActive(true);
 				Soundoff.SetActive(false);
+			}
+			if(PlayerPrefs.GetInt("music")==0)
+			{
+				Musicon.SetActive(false);
+				Musicoff.SetActive(true);
+			}
+			else if(PlayerPrefs.GetInt("music")==1)
+			{
+				Musicon.SetActive(true);
+				Musicoff.SetActive(false);
 			}
 			storeSettingLabel.text = "Settings";
 	}

@@ -156,7 +156,7 @@ public class BoostJobsTests
     [Fact]
     public void FarmEarnsTheHourlyRateWithItsBonusesAndHoldsAtCapacity()
     {
-        Game.FinishedTutorial("farmrate.prefs", "totalhrs", "3600", "totalcapacity", "1000", "operationPerHourValue", 50, "bongPercentageValue2", 10);
+        Game.FinishedTutorial("farmrate.prefs", "totalhrs", "3600", "totalcapacity", "1000", "currentlevel30", 1, "bongPercentageValue2", 15);
         Game.Set("earnedvalue", "0", "farmtime", 0, "sysString", DateTime.Now.ToBinary().ToString());
         Game.Play("farmrate.prefs", "wait", "10.5");
         Assert.Equal("16", Game.S("earnedvalue")); // 3600 an hour + 60 % is 1.6 a second

@@ -156,6 +156,36 @@ public class CoreJobsTests
     }
 
     [Fact]
+    public void Job1_AContinuedSaveShowsItsProgressFounderAndSettingsAndItsThirdLaunchAsksForAReview()
+    {
+        string second = Continued("corestart.prefs", new[] { "gamescore", "5000000", "levelindicate", "6000" },
+            new[] { "RankingClick", "SoundOff", "MusicOff", "StoreClose", "ReputationClick", "StudentClick", "StudentClick" }.Then(Enumerable.Repeat("JunkieClick", 6).ToArray())
+            .Then("LocalHippyClick", "charactermovementClose", "ReputationClose", "wait", "12", "ClaimRewardClick"));
+        Assert.DoesNotContain("+reviewPopUp\n", second);
+        string third = Game.Play("corestart.prefs", "RankingClick", "StoreClose", "ReputationClick", "employeeInfoEdit1Click",
+            "type", "reputationPpoUpNames[0]", "Max", "employeeInfoEdit1Close", "wait", "12");
+        string start = third.Substring(0, third.IndexOf("> RankingClick"));
+        Assert.Equal("2", Game.Label(start, "gameLevelLabel"));
+        Assert.All(new[] { "+AllGameCharacters[1]", "+AllGameCharacters[2]", "+activateobjects[0]", "+BGS[0]", "-BgAudio" }, seen => Assert.Contains(seen + "\n", start));
+        Assert.False(Game.Manager.mycameraAS.enabled);
+        Assert.Contains("+Soundon\n", third);
+        Assert.Contains("+Musicon\n", third);
+        Assert.Equal("Max", Game.S("employeeinfoname0"));
+        Assert.Contains("+reviewPopUp\n", third);
+        Assert.DoesNotContain("Exception", second + third);
+    }
+
+    [Fact]
+    public void Job1_AFreshSavesFirstPrestigeRunsTheOnceOnlyMissionCleanup()
+    {
+        Game.PastTutorial("corecleanup.prefs", "gamescore", "2000000000000", "tutorialHand", 1, "completedmission1", 1, "completedmission2task3", 1);
+        string output = Game.Play("corecleanup.prefs", "promtAtBongPopup", "restart35Click", "ResetYesClick");
+        Assert.Equal(0, Game.I("completedmission2task3"));
+        Assert.Equal(1, Game.I("excuteonlyoncePrestige"));
+        Assert.DoesNotContain("Exception", output);
+    }
+
+    [Fact]
     public void MoneyIsShortenedToThreeDigitsAndASuffixAndSmallMoneyGetsACommaEachGroup()
     {
         Game.Fresh("corefmt.prefs");

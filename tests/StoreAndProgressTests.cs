@@ -93,7 +93,7 @@ public class StoreAndProgressTests
         Assert.Contains("missionPriceLabel[0]: \"Skip for\\n$ 150K\"", output);
         Assert.Contains("+storePopUp", output); // a skip costs 150% of the score when the missions opened
         Game.Set("gamescore", "1000000");
-        output = Game.Play("missions.prefs", new[] { "wait", "21" }.Then(Game.Taps(101)).Then("wait", "2", "missionsClick",
+        output = Game.Play("missions.prefs", new[] { "wait", "21", "ReviewPopupNotSureClick" }.Then(Game.Taps(101)).Then("wait", "2", "missionsClick",
             "missions2skipbuttonclick", "missions3skipbuttonclick", "missionsClose", "wait", "4", "missionsclaimReward", "wait", "2", "missionsClick"));
         Assert.Contains("missionPopupLabel: \"Click 100 times in 2 minutes\"", output);
         Assert.Contains("missionrewardLabel: \"you finished mission 1\"", output);
@@ -130,7 +130,7 @@ public class StoreAndProgressTests
         Game.Play("challenge.prefs", new[] { "wait", "21", "tap", "wait", "61" }.Then(Game.Taps(100)).Then("wait", "2"));
         Assert.Equal(0, PlayerPrefs.GetInt("completedmission46task2")); // 100 taps after 60 s
         var slowThenQuick = new[] { "tap", "wait", "61" }.Then(Game.Taps(100)).Then("wait", "2").Then(Game.Taps(101)); // 100 taps, then 100 more
-        string output = Game.Play("challenge.prefs", new[] { "wait", "21" }.Then(slowThenQuick).Then("wait", "2"));
+        string output = Game.Play("challenge.prefs", new[] { "wait", "21", "ReviewPopupNotSureClick" }.Then(slowThenQuick).Then("wait", "2"));
         Assert.Equal(1, PlayerPrefs.GetInt("completedmission46task2"));
         Assert.Equal(1, PlayerPrefs.GetInt("completed136"));
         Assert.Contains("missionPopupLabel: \"Click 100 times in 60 seconds\"", output);
