@@ -169,8 +169,8 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetInt("firsttimechannel", 0);
 		}
 		// timeronlyonce is a save-format version. Each block seeds its keys and bumps the version,
-		// so on one launch a new install walks 0→8, and an older save runs only the steps it
-		// lacks. A new step must test for 8 and set 9, placed after the last block.
+		// so on one launch a new install walks 0→9, and an older save runs only the steps it
+		// lacks. A new step must test for 9 and set 10, placed after the last block.
 		if (PlayerPrefs.GetInt("timeronlyonce") == 0)
 		{
 			// Timer starts are stored as DateTime.Now.ToBinary() rendered as a string, and this
