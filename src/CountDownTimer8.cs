@@ -30,6 +30,7 @@ public class CountDownTimer8 : MonoBehaviour
             counterValue = 1;
             PlayerPrefs.SetInt("magicterrotriestwohoursmoney", 0);
             gm.FuntimerExtra();
+            gm.commonlabelterritoryvalues();
         }
 
         if (this.activatetimer == true)

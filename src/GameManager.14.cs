@@ -310,7 +310,7 @@ public void specialDealPopupClick(){
 
 			// These checks are separate ifs, not else-ifs. If more than one deal panel were
 			// active, the last matching block would set the stage.
-			if (deal2.activeSelf) {
+			if (deal1.activeSelf) {
 				cdtr2.counterValue = 86400; cdtr2.activatetimer = true;
 			    PlayerPrefs.SetInt ("specialfoodtimer", 86400); PlayerPrefs.SetString ("sysStringSpecialfood", System.DateTime.Now.ToBinary().ToString ()); 
 				cdtr3.counterValue = 172800; cdtr3.activatetimer = true;

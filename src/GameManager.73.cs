@@ -39,14 +39,13 @@ public partial class GameManager : MonoBehaviour {
             if (AdMob.isRewardBasedAdReady ()) {
                 AdMob.showRewardBasedAd ();
                 // On the AdMob path the cooldown is started here rather than in HandleShowResult.
-                // After eight counted views, the ball is hidden for 300 seconds and both counters
-                // go back to zero, so the next round starts at slot 1.
+                // After eight counted views, the ball is hidden for 300 seconds and the view count
+                // goes back to zero; the slot counter follows once the reward is paid.
                 if (PlayerPrefs.GetInt ("magicautoclick") >= 8) {
                     cdt3.counterValue = 300;
                     cdt3.activatetimer = true;
                     PlayerPrefs.SetInt ("magicballshow", 1);
                     PlayerPrefs.SetInt ("magicautoclick", 0);
-                    PlayerPrefs.SetInt ("magicautoclickonce", 0);
                     // The start time is stored as a DateTime.ToBinary string next to the length in
                     // seconds. This lets the remaining time be worked out from the clock after a
                     // restart.
@@ -343,8 +342,8 @@ public partial class GameManager : MonoBehaviour {
                     watchAdpopupLabel.text = "you earned $ " + Calculations (tempmynumber17.ToString ());
                 }
                 // This is the same cooldown choice as on the AdMob path, made after every finished
-                // Unity ad, whichever reward was paid. The slot counter is reset only here, when
-                // the view count reaches eight.
+                // Unity ad, whichever reward was paid. The slot counter is reset here, after the
+                // reward, when the view count reaches eight.
                 if (PlayerPrefs.GetInt ("magicautoclick") >= 8) {
                     cdt3.counterValue = 300;
                     cdt3.activatetimer = true;

@@ -594,14 +594,15 @@ public class SpinWheel : MonoBehaviour
         
 	}
     /// <summary>
-    /// Plays the sound, waits the given number of seconds, then opens the result popup and swaps
-    /// the spin button back. spinButton stays blocked while that popup is active.
+    /// Plays the sound, waits the given number of seconds, then opens the result popup (the bonus
+    /// one for a spin from the bonus popup) and swaps the spin button back. spinButton stays
+    /// blocked while spinObjectPopup is active.
     /// </summary>
     IEnumerator waitforspinObject(float wait)
     {
          gm.audio.Play();
         yield return new WaitForSeconds(wait);
-        gm.spinObjectPopup.SetActive(true);
+        (gm.luckySpinBonusPopup.activeSelf ? gm.spinObjectBonusPopup : gm.spinObjectPopup).SetActive(true);
         active.SetActive(true);
         Deactive.SetActive(false);
     }

@@ -96,6 +96,21 @@ public class BoostJobsTests
     }
 
     [Fact]
+    public void EighthMagicBallViewOfARoundPaysItsOfferAndTheNextRoundStartsAtTheFirst()
+    {
+        Game.Fresh("eighth.prefs", Game.Skipped);
+        foreach (var close in new[] { "autoclickerOkayAutoClick", "watchAdpopupperSecClose", "watchAdpopupperClickClose",
+            "watchAdpopupdoubleBalanceClose", "watchAdpopupClose", "watchAdpopupClose", "watchAdpopupClose" })
+        {
+            Game.Play("eighth.prefs", "MagicBallClick", "magicBallVideoClick", "wait", "1", close, "wait", "30"); // the first view's clicker taps 30 s
+            Game.Back("sysStringwatchadbuffer", 300); // the ball rests 300 s between views
+        }
+        string output = Game.Play("eighth.prefs", "MagicBallClick", "magicBallVideoClick", "wait", "1");
+        Assert.Equal(Game.Label(output, "magicballLabel").Replace("Earn", "you earned").Replace(" for Watching!", ""), Game.Label(output, "watchAdpopupLabel"));
+        Assert.Equal((0, 1), (Game.I("magicautoclickonce"), Game.I("magicballshow")));
+    }
+
+    [Fact]
     public void Job12_BoostsCatchUpAfterThePauseAndEndWhenTheirTimeIsUp()
     {
         Game.FinishedTutorial("boost.prefs", "gamescore", "5000", "territorytotal", "100", "magicautoclickonce", 1);
@@ -103,9 +118,10 @@ public class BoostJobsTests
         Game.Back("sysStringmagicmoneyterrotriestwohours", 3 * 3600);
         Game.Back("sysStringmagicmoneyterrotries", 3 * 3600);
         var before = Game.Score;
-        Game.Play("boost.prefs", "resume", "wait", "2");
+        string output = Game.Play("boost.prefs", "resume", "wait", "2");
         // the 2-hour boost is over, so income is back to 100 a second; the day-long lock runs on
         Assert.Equal(0, Game.I("magicmoneyterrotriestwohours"));
+        Assert.Equal("$ 100 / Sec", Game.Label(output, "territoryLabel"));
         Assert.Equal(200, Game.Score - before);
         Assert.Equal(1, Game.I("magicmoneyterrotries"));
         Assert.InRange(Game.I("magicterrotriesmoney"), 86400 - 10800 - 60, 86400 - 10800 - 1);

@@ -121,11 +121,15 @@ public class CustomizeTests
     {
         World("pigeon.prefs");
         BigInteger before = Game.Score;
-        string output = Game.Play("pigeon.prefs", "wait", "25.5", "wait", "1", "birdButtonClick");
-        int at = output.IndexOf("> wait 1\n", StringComparison.Ordinal);
+        string output = Game.Play("pigeon.prefs", "wait", "25.5", "wait", "1", "birdButtonClick", "wait", "3", "wait", "22", "wait", "5");
+        int at = output.IndexOf("> wait 1\n", StringComparison.Ordinal), gone = output.IndexOf("> wait 3\n", StringComparison.Ordinal);
+        int back = output.IndexOf("> wait 5\n", StringComparison.Ordinal);
         Assert.DoesNotContain("+pegionObject", output.Substring(0, at));
-        Assert.Contains("+pegionObject", output.Substring(at));
+        Assert.Contains("+pegionObject", output.Substring(at, gone - at));
         Assert.Contains("+pegionWhite", output);
+        // After its 2 s white animation the tapped bird leaves, and comes back 25 s later.
+        Assert.Contains("-pegionObject\n+pegionNormal\n", output.Substring(gone, back - gone));
+        Assert.Contains("+pegionObject", output.Substring(back));
         Assert.Equal(before + BigInteger.Parse(PlayerPrefs.GetString("birdbonus")), Game.Score);
         // An open panel holds the count, and so does an unfinished tutorial.
         World("pigeon.prefs");

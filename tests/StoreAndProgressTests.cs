@@ -68,7 +68,12 @@ public class StoreAndProgressTests
     [Fact]
     public void DealShownAtStageTwoLeavesOutWhatWasBought()
     {
-        Save("deals.prefs", "0", "specialdealoffercloseonce", 2);
+        Save("deals.prefs", "0");
+        Game.Play("deals.prefs", "specialDealPopupClick", "specialDealPopupClose");
+        Game.Back("sysStringSpecialfood", 172800);
+        Game.Back("sysStringspecialtwofood", 172800);
+        string output = Game.Play("deals.prefs", "specialDealPopupClick", "specialDealPopupClose", "specialDealPopupClick");
+        Assert.Contains("+deal2\n", output.Substring(output.LastIndexOf("> specialDealPopupClick"))); // its timers over, stage 1's close moves on
         Assert.Contains("+specialDealPopUpLabel[0]", Game.Paid("deals.prefs", "Deal1Click"));
         Assert.Equal(1, PlayerPrefs.GetInt("starterpackBrought"));
         Assert.Equal("6000000", Game.S("gamescore"));

@@ -131,7 +131,8 @@ public class WorldJobsTests
         Assert.Contains("+leadloading", output);
     }
 
-    // The wheel stops on item n (n * 40 degrees); the money added must be what its label shows.
+    // The first city's 100 downloads earn a bonus spin, whose wheel stops on item n (n * 40 degrees): the money
+    // added, less the city's price and income (the downloads count the income too), must be what its label shows.
     [Theory]
     [InlineData(0)]
     [InlineData(1)]
@@ -139,13 +140,16 @@ public class WorldJobsTests
     {
         RichSave("spin" + level6 + ".prefs", "currentlevel6", level6);
         BigInteger before = Game.Score;
-        string output = Game.Play("spin" + level6 + ".prefs", "SpinWheel.spinButton", "SpinWheel.spinButton", "wait", "20");
+        string output = Game.Play("spin" + level6 + ".prefs", "TeritoryClick", "MoscowRussiaClick", "wait", "130",
+            "mileBonusPopupLabelClose", "SpinWheel.spinButton", "SpinWheel.spinButton", "wait", "10", "spinObjectBonusPopupClose");
         var wheel = (SpinWheel)UnityEngine.Object.FindObjectOfType(typeof(SpinWheel));
         int item = (int)Math.Round(((-wheel.transform.eulerAngles.z % 360 + 360) % 360) / 40f) % 9;
         string shown = wheel.spinLabels[item].text.Replace("\n", "");
-        BigInteger won = Game.Score - before;
+        BigInteger won = Game.Score - before + 800 - BigInteger.Parse(Game.S("totalterritoryLabel"));
         Assert.Equal(level6 == 1 ? PlayerPrefs.GetString("spinwheel" + item) : shown, level6 == 1 ? won.ToString() : Short(won));
-        Assert.Contains("+spinObjectPopup", output);
+        Assert.Contains("+spinObjectBonusPopup", output);
+        Assert.Contains("-luckySpinBonusPopup", output);
+        Assert.Equal((0, 0), (Game.I("totalspins"), Game.I("totalspinsbonus")));
         Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "totalEarnedValue"));
     }
 
