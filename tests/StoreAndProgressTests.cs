@@ -19,12 +19,16 @@ public class StoreAndProgressTests
     [Fact]
     public void StorePurchaseIsRefusedAndGrantsNothing()
     {
-        string output = Game.Fresh("store.prefs", Game.NewPlayer.Then("tap", "StoreClick", "cashBoostClick", "crazyDealeClick", "Restoreclick"));
+        string output = Game.Fresh("store.prefs", Game.NewPlayer.Then("tap", "StoreClick", "cashBoostClick", "crazyDealeClick", "Restoreclick",
+            "doublefarmproductionvideogametycoonClick", "bestDealNoAutoClickerClick"));
         Assert.Contains("+store\n", output);
         Assert.Contains("IAP: purchase of creditboostgamedevtycoon not paid", output);
         Assert.Contains("Analytics: creditboost.earth.unsuccess", output);
         Assert.Contains("Analytics: crazydealvideogametycoon.earth.unsuccess", output);
         Assert.Contains("IAP: restore found no purchases", output);
+        Assert.Contains("IAP: purchase of doublefarmproductionvideogametycoon not paid", output);
+        Assert.Contains("IAP: purchase of bestdealnacvideogametycoon not paid", output);
+        Assert.DoesNotContain("Exception", output);
         Assert.DoesNotContain("+commonIAPPopup", output);
         Assert.Equal("1", Game.S("gamescore"));
         Assert.Equal(0, PlayerPrefs.GetInt("noFbiOnpurchase"));

@@ -23,6 +23,10 @@ public class WorldJobsTests
             "newGamePopupCategory3Click", "newGamePopupPage2NextClick", "newGamePopupGraphics1Click", "newGamePopupPage3NextClick",
             "newGamePopupIcon5Click", "newGamePopupPage4NextClick", "newGamePopupPage5NextClick", "MoscowRussiaClick");
         Assert.Contains("+newGamePopup\n", output);
+        // The creation popup's loading starts when the popup opens, not at launch.
+        int opened = output.IndexOf("> newGamePopupPage5NextClick");
+        Assert.DoesNotContain("+loadings[0]", output.Substring(0, opened));
+        Assert.Contains("+loadings[0]", output.Substring(opened));
         Assert.Equal("Zed", PlayerPrefs.GetString("newgameiconlabelnames0"));
         Assert.Equal("CONSOLE", PlayerPrefs.GetString("newgamePlatformNames0"));
         Assert.Equal("FANTASY", PlayerPrefs.GetString("newgameStoryNames0"));
