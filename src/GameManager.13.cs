@@ -374,8 +374,8 @@ public partial class GameManager : MonoBehaviour
 		{
 			if (PlayerPrefs.GetInt("didtutorialfinish") == 1)
 			{
-				// The counter is never reset in this method. Once it passes 25 calls after the
-				// tutorial is done, every later qualifying call activates the pigeon again.
+				// Counts qualifying calls after the tutorial and shows the pigeon once it passes
+				// 25. birdArrival resets it to 0 after the pigeon is tapped.
 				pegionObjectTimer ++;
 				if (pegionObjectTimer > 25)
 				{

@@ -289,7 +289,9 @@ public partial class GameManager : MonoBehaviour {
             }
 
             // A view that put the ball to rest ends the round: the next one starts at slot 1.
-            if (PlayerPrefs.GetInt("magicballshow") == 1) PlayerPrefs.SetInt("magicautoclickonce", 0);
+            if (PlayerPrefs.GetInt("magicballshow") == 1) {
+                PlayerPrefs.SetInt("magicautoclickonce", 0);
+            }
             // Resetting the buffer and the flag after any magic ball reward stops the same ad from
             // being granted twice.
             adBufferTimer = 0;

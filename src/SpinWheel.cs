@@ -187,9 +187,9 @@ public class SpinWheel : MonoBehaviour
     }
 	public void spinButton()
 	{
-		// A second spin is refused while one is running or while the result popup is open. This
-		// keeps itemNumber and the payout from being overwritten mid-spin.
-		if(!spinning&&!gm.spinObjectPopup.activeSelf)
+		// A second spin is refused while one is running or while either result popup (normal or
+		// bonus) is open. This keeps itemNumber and the payout from being overwritten mid-spin.
+		if(!spinning&&!gm.spinObjectPopup.activeSelf&&!gm.spinObjectBonusPopup.activeSelf)
 		{
 			// The int overload of Random.Range excludes the upper bound, so this yields 1, 2 or 3
 			// extra turns. The same value also scales the spin duration below.
@@ -596,13 +596,20 @@ public class SpinWheel : MonoBehaviour
     /// <summary>
     /// Plays the sound, waits the given number of seconds, then opens the result popup (the bonus
     /// one for a spin from the bonus popup) and swaps the spin button back. spinButton stays
-    /// blocked while spinObjectPopup is active.
+    /// blocked while either result popup (spinObjectPopup or spinObjectBonusPopup) is open.
     /// </summary>
     IEnumerator waitforspinObject(float wait)
     {
          gm.audio.Play();
         yield return new WaitForSeconds(wait);
-        (gm.luckySpinBonusPopup.activeSelf ? gm.spinObjectBonusPopup : gm.spinObjectPopup).SetActive(true);
+        if(gm.luckySpinBonusPopup.activeSelf)
+        {
+            gm.spinObjectBonusPopup.SetActive(true);
+        }
+        else
+        {
+            gm.spinObjectPopup.SetActive(true);
+        }
         active.SetActive(true);
         Deactive.SetActive(false);
     }

@@ -9,10 +9,11 @@ public class birdArrival : MonoBehaviour
 {
     bool tapped;
 
-    // Switched off while the bird is shown: it was tapped. Hiding the object does not count.
+    // Switched off while the bird stays in the active hierarchy: it was tapped. Hiding it or a
+    // parent does not count.
     void OnDisable()
     {
-        tapped = gameObject.activeSelf;
+        tapped = gameObject.activeInHierarchy;
     }
 
     void OnEnable()

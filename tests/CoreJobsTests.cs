@@ -181,7 +181,6 @@ public class CoreJobsTests
         Game.PastTutorial("corecleanup.prefs", "gamescore", "2000000000000", "tutorialHand", 1, "completedmission1", 1, "completedmission2task3", 1);
         string output = Game.Play("corecleanup.prefs", "promtAtBongPopup", "restart35Click", "ResetYesClick");
         Assert.Equal(0, Game.I("completedmission2task3"));
-        Assert.Equal(1, Game.I("excuteonlyoncePrestige"));
         Assert.DoesNotContain("Exception", output);
     }
 

@@ -111,7 +111,8 @@ public class WorldJobsTests
     }
 
     // The first city's 100 downloads earn a bonus spin, whose wheel stops on item n (n * 40 degrees): the money
-    // added, less the city's price and income (the downloads count the income too), must be what its label shows.
+    // added, less the city's price and income (the downloads count the income too), must be what its label shows,
+    // and a second press while its result is open pays nothing.
     [Theory]
     [InlineData(0)]
     [InlineData(1)]
@@ -120,7 +121,8 @@ public class WorldJobsTests
         RichSave("spin" + level6 + ".prefs", "currentlevel6", level6);
         BigInteger before = Game.Score;
         string output = Game.Play("spin" + level6 + ".prefs", "TeritoryClick", "MoscowRussiaClick", "wait", "130",
-            "mileBonusPopupLabelClose", "SpinWheel.spinButton", "SpinWheel.spinButton", "wait", "10", "spinObjectBonusPopupClose");
+            "mileBonusPopupLabelClose", "SpinWheel.spinButton", "wait", "10", "SpinWheel.spinButton", "wait", "10",
+            "spinObjectBonusPopupClose");
         var wheel = (SpinWheel)UnityEngine.Object.FindObjectOfType(typeof(SpinWheel));
         int item = (int)Math.Round(((-wheel.transform.eulerAngles.z % 360 + 360) % 360) / 40f) % 9;
         string shown = wheel.spinLabels[item].text.Replace("\n", "");
