@@ -15,6 +15,9 @@ public class CountDownTimer10 : MonoBehaviour
     private DateTime oldDate;
     private int value;
 
+    // True until the saved timer has been restored, at startup and after each pause.
+    private bool awaitingResume = true;
+
     public bool activatetimer;
 
     private void Start()
@@ -47,13 +50,19 @@ public class CountDownTimer10 : MonoBehaviour
     private void OnApplicationPause(bool isGamePause)
     {
         if (isGamePause)
+        {
+            awaitingResume = true;
             GoToMinimize();
+        }
     }
 
     private void OnApplicationFocus(bool isGameFocus)
     {
-        if (isGameFocus)
+        if (isGameFocus && awaitingResume)
+        {
+            awaitingResume = false;
             GoToMaximize();
+        }
     }
 
     private IEnumerator StartCounter()
