@@ -59,6 +59,7 @@ public class CountDownTimer14 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicoperationhourmoney", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 
