@@ -7,9 +7,9 @@ public partial class GameManager : MonoBehaviour
     /// <summary>
     /// Flip handler for edit mode. It walks every selectable slot from 0 to 110. Each slot whose
     /// tempmovableBool entry is true gets its sprites mirrored by setting the x scale to +1 or -1.
-    /// Slots whose flag is false are left untouched. The direction comes from the single shared
-    /// tempmovableBoolSC toggle, not from the slot's own current facing. So each press alternates
-    /// the result: +1 on one press, -1 on the next, as long as the same slot stays selected.
+    /// Slots whose flag is false are left untouched. The direction comes from the slot's own
+    /// current facing: an object at +1 x scale becomes -1 and any other becomes +1. So each press
+    /// mirrors every selected object, whatever else is selected.
     /// </summary>
     public void EditMenuFlipClick()
     {
@@ -19,13 +19,12 @@ public partial class GameManager : MonoBehaviour
         // restart happens on every flip press.
         weedpacket.SetActive(false);
         weedpacket.SetActive(true);
-        // tempmovableBoolSC is one flag shared by all slots, and every selected slot inverts it.
-        // If two slots are selected in the same press, they get opposite facings. Example: the
-        // flag starts false and slots 3 and 40 are both selected. Slot 3 gets +1 and the flag
-        // becomes true. Slot 40 then gets -1 and the flag goes back to false. With one slot
-        // selected, the flag simply alternates from press to press.
+        // tempmovableBoolSC is one flag shared by all slots. Each selected slot first sets it
+        // from its own current x scale, so every selected object is mirrored from its own
+        // facing, however many slots are selected in the same press.
         if (tempmovableBool[0])
         {
+            tempmovableBoolSC = SelfEmployedAnim[0].transform.localScale.x > 0;
             // A negative x scale mirrors the whole transform hierarchy, not just the sprite. Child
             // objects such as labels or colliders under these objects are mirrored as well.
             if (!tempmovableBoolSC)
@@ -49,15 +48,14 @@ public partial class GameManager : MonoBehaviour
                 SelfEmployedFemaleAnim[0].transform.localScale = new Vector3(tempmovableSC[0], 1, 1);
                 SelfEmployedFemaleAnim[1].transform.localScale = new Vector3(tempmovableSC[0], 1, 1);
                 SelfEmployedFemaleAnim[2].transform.localScale = new Vector3(tempmovableSC[0], 1, 1);
-                // Setting the flag true here means a later selected slot in this same call takes
-                // the -1 branch.
+                // A later selected slot in this same call sets the flag from its own facing
+                // before reading it.
                 tempmovableBoolSC = true;
             }
             else if (tempmovableBoolSC)
             {
-                // This branch runs when the shared flag is already true. It sets -1 and clears the
-                // flag, so the next selected slot in this press, or the next press, goes back to
-                // +1.
+                // This branch runs when the slot currently faces +1. It sets -1 and clears the
+                // flag.
                 tempmovableSC[0] = -1;
                 SelfEmployedAnim[0].transform.localScale = new Vector3(tempmovableSC[0], 1, 1);
                 SelfEmployedAnim[1].transform.localScale = new Vector3(tempmovableSC[0], 1, 1);
@@ -75,14 +73,15 @@ public partial class GameManager : MonoBehaviour
         // accessing its transform throws, and every slot after it is skipped for this press.
         if (tempmovableBool[1])
         {
+            tempmovableBoolSC = HiringManagerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[1] = 1;
                 HiringManagerAnim[0].transform.localScale = new Vector3(tempmovableSC[1], 1, 1);
                 HiringManagerAnim[1].transform.localScale = new Vector3(tempmovableSC[1], 1, 1);
                 HiringManagerAnim[2].transform.localScale = new Vector3(tempmovableSC[1], 1, 1);
-                // Same toggle as above: the next selected slot in this call, if any, receives the
-                // opposite facing.
+                // Same toggle as above: the next selected slot in this call, if any, sets the
+                // flag from its own facing.
                 tempmovableBoolSC = true;
             }
             else if (tempmovableBoolSC)
@@ -98,6 +97,7 @@ public partial class GameManager : MonoBehaviour
         // own index only.
         if (tempmovableBool[2])
         {
+            tempmovableBoolSC = SEOSpecialistAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[2] = 1;
@@ -117,6 +117,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[3])
         {
+            tempmovableBoolSC = JuniorProgrammerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[3] = 1;
@@ -136,6 +137,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[4])
         {
+            tempmovableBoolSC = QATesterAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[4] = 1;
@@ -155,6 +157,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[5])
         {
+            tempmovableBoolSC = JuniorArtistAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[5] = 1;
@@ -173,10 +176,10 @@ public partial class GameManager : MonoBehaviour
             }
         }
         // This slot uses the same three-element assignment as its neighbours. A missing element
-        // throws before the shared flag is toggled, which leaves the flag unchanged for the
-        // following press.
+        // throws and ends this press before the slot is flipped.
         if (tempmovableBool[6])
         {
+            tempmovableBoolSC = ConceptArtistAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[6] = 1;
@@ -196,6 +199,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[7])
         {
+            tempmovableBoolSC = AnimatorAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[7] = 1;
@@ -215,6 +219,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[8])
         {
+            tempmovableBoolSC = ThreeDArtistAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[8] = 1;
@@ -234,6 +239,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[9])
         {
+            tempmovableBoolSC = MusicianAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[9] = 1;
@@ -253,6 +259,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[10])
         {
+            tempmovableBoolSC = GameSFXAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[10] = 1;
@@ -272,6 +279,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[11])
         {
+            tempmovableBoolSC = SeniorProgrammerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[11] = 1;
@@ -290,9 +298,10 @@ public partial class GameManager : MonoBehaviour
             }
         }
         // The slot order is fixed by index, not by which object was selected first. With several
-        // slots selected, the lowest index always gets the first facing from the flag.
+        // slots selected, each still takes its new facing from its own current scale.
         if (tempmovableBool[12])
         {
+            tempmovableBoolSC = ProjectManagerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[12] = 1;
@@ -312,6 +321,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[13])
         {
+            tempmovableBoolSC = GameDesignerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[13] = 1;
@@ -333,6 +343,7 @@ public partial class GameManager : MonoBehaviour
         // array and the index change.
         if (tempmovableBool[14])
         {
+            tempmovableBoolSC = SeniorArtistAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[14] = 1;
@@ -352,6 +363,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[15])
         {
+            tempmovableBoolSC = GameMusicDesignerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[15] = 1;
@@ -371,6 +383,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[16])
         {
+            tempmovableBoolSC = BusinessIntelligenceAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[16] = 1;
@@ -390,6 +403,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[17])
         {
+            tempmovableBoolSC = LiveProductionAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[17] = 1;
@@ -409,6 +423,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[18])
         {
+            tempmovableBoolSC = PublicRelationsAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[18] = 1;
@@ -428,6 +443,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[19])
         {
+            tempmovableBoolSC = TranslationCoordinatorAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[19] = 1;
@@ -447,6 +463,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[20])
         {
+            tempmovableBoolSC = GameWriterAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[20] = 1;
@@ -466,6 +483,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[21])
         {
+            tempmovableBoolSC = OperationsManagerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[21] = 1;
@@ -485,6 +503,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[22])
         {
+            tempmovableBoolSC = DataScientistAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[22] = 1;
@@ -504,6 +523,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[23])
         {
+            tempmovableBoolSC = UserAcquisitionManagerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[23] = 1;
@@ -523,6 +543,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[24])
         {
+            tempmovableBoolSC = AccountManagerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[24] = 1;
@@ -542,6 +563,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[25])
         {
+            tempmovableBoolSC = BusinessDevelopmentAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[25] = 1;
@@ -561,6 +583,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[26])
         {
+            tempmovableBoolSC = BrandManagerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[26] = 1;
@@ -580,6 +603,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[27])
         {
+            tempmovableBoolSC = ExecutiveProducerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[27] = 1;
@@ -601,6 +625,7 @@ public partial class GameManager : MonoBehaviour
         // at 29.
         if (tempmovableBool[28])
         {
+            tempmovableBoolSC = CEOAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[28] = 1;
@@ -626,6 +651,7 @@ public partial class GameManager : MonoBehaviour
         {
             if (tempmovableBool[kk])
             {
+                tempmovableBoolSC = activateCommonobjects[kk].transform.localScale.x > 0;
                 if (!tempmovableBoolSC)
                 {
                     tempmovableSC[kk] = 1;
@@ -648,6 +674,7 @@ public partial class GameManager : MonoBehaviour
         // block.
         if (tempmovableBool[81])
         {
+            tempmovableBoolSC = caretakerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[81] = 1;
@@ -669,6 +696,7 @@ public partial class GameManager : MonoBehaviour
         // three entries.
         if (tempmovableBool[82])
         {
+            tempmovableBoolSC = dogAim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[82] = 1;
@@ -693,6 +721,7 @@ public partial class GameManager : MonoBehaviour
         {
             if (tempmovableBool[kk])
             {
+                tempmovableBoolSC = activateCommonobjects[kk].transform.localScale.x > 0;
                 if (!tempmovableBoolSC)
                 {
                     tempmovableSC[kk] = 1;
@@ -711,6 +740,7 @@ public partial class GameManager : MonoBehaviour
         // always sets three transforms for this slot.
         if (tempmovableBool[85])
         {
+            tempmovableBoolSC = serverAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[85] = 1;
@@ -732,6 +762,7 @@ public partial class GameManager : MonoBehaviour
         // 2, or the flip throws partway through the slot.
         if (tempmovableBool[86])
         {
+            tempmovableBoolSC = chefAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[86] = 1;
@@ -752,6 +783,7 @@ public partial class GameManager : MonoBehaviour
         // networkArchitectAnim uses slot 87 and follows the same +1/-1 alternation.
         if (tempmovableBool[87])
         {
+            tempmovableBoolSC = networkArchitectAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[87] = 1;
@@ -773,6 +805,7 @@ public partial class GameManager : MonoBehaviour
         // true for this press.
         if (tempmovableBool[88])
         {
+            tempmovableBoolSC = cashierAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[88] = 1;
@@ -791,10 +824,11 @@ public partial class GameManager : MonoBehaviour
             }
         }
         // securityOneAnim and securitytwoAnim, at slots 89 and 92, are flipped independently.
-        // Their facings only match if they are both selected in presses that leave the flag in the
-        // same state.
+        // Each is mirrored from its own current facing, so they match only if they matched
+        // before.
         if (tempmovableBool[89])
         {
+            tempmovableBoolSC = securityOneAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[89] = 1;
@@ -815,6 +849,7 @@ public partial class GameManager : MonoBehaviour
         // cleanerAnim uses slot 90. Its stored facing lives only at tempmovableSC[90].
         if (tempmovableBool[90])
         {
+            tempmovableBoolSC = cleanerAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[90] = 1;
@@ -835,6 +870,7 @@ public partial class GameManager : MonoBehaviour
         // dataTechnicianAnim follows the same three-object rule as the surrounding staff slots.
         if (tempmovableBool[91])
         {
+            tempmovableBoolSC = dataTechnicianAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[91] = 1;
@@ -854,6 +890,7 @@ public partial class GameManager : MonoBehaviour
         }
         if (tempmovableBool[92])
         {
+            tempmovableBoolSC = securitytwoAnim[0].transform.localScale.x > 0;
             if (!tempmovableBoolSC)
             {
                 tempmovableSC[92] = 1;
@@ -879,6 +916,7 @@ public partial class GameManager : MonoBehaviour
         {
             if (tempmovableBool[kk])
             {
+                tempmovableBoolSC = activateCommonobjects[kk].transform.localScale.x > 0;
                 if (!tempmovableBoolSC)
                 {
                     // The stored value for this slot is updated before the transform, keeping

@@ -32,13 +32,13 @@ public class CustomizeTests
         Assert.Contains("+edittutorial1", output);
         Assert.Contains("editMenuLayerLabel: \"Layer : 41\"", output);
         Assert.Equal(41, PlayerPrefs.GetInt("movableLY31"));         // prop 1 is placeable 30, keys 1-based
-        Assert.Equal(1, PlayerPrefs.GetInt("movableSC31"));
+        Assert.Equal(-1, PlayerPrefs.GetInt("movableSC31"));
         Assert.Equal(41, gm.activateCommonobjectsUW[30].depth);
         Assert.Contains("+mainMenu", output.Substring(output.IndexOf("> DoneEditClick", StringComparison.Ordinal)));
         // A continued save starts the next edit from what was saved.
         Game.Play("world.prefs", "EditClick");
         Assert.Equal(41, Game.Manager.tempmovableLY[30]);
-        Assert.Equal(1, Game.Manager.tempmovableSC[30]);
+        Assert.Equal(-1, Game.Manager.tempmovableSC[30]);
     }
 
     [Fact]
@@ -58,13 +58,13 @@ public class CustomizeTests
         Assert.Equal(7, Game.Manager.activateCommonobjectsUW[29].depth);
     }
 
-    // A touch in edit mode picks a staff member: two flips (+1, then -1) and Okay save it mirrored, the rest as drawn.
+    // A touch in edit mode picks a staff member: a flip mirrors it from its own facing and Okay saves it, the rest as drawn.
     [Fact]
     public void ATouchedStaffMemberIsFlippedAndSavedTheOthersKeepTheirFacing()
     {
         World("staff.prefs");
         string output = Game.Play("staff.prefs", "EditClick", "touch", "activateCommonobjects[0]", "EditMenuFlipClick",
-            "EditMenuFlipClick", "EditMenuOkayClick");
+            "EditMenuOkayClick");
         Assert.Contains("+EditMenu", output);
         Assert.Equal(-1, PlayerPrefs.GetInt("movableSC1"));
         Assert.Equal(-1f, Game.Manager.SelfEmployedAnim[0].transform.localScale.x);
