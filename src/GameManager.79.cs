@@ -257,7 +257,7 @@ public partial class GameManager : MonoBehaviour
 					ImageConversion.LoadImage(textureThree, bytesThree);
 					// The sprite covers an 800 by 800 area from the bottom-left corner, and its
 					// pivot is that corner, at (0, 0).
-					newGamePopupTerritories3Sprite[i].sprite2D = Sprite.Create(textureThree, new Rect(0, 0, 800, 800), new Vector2(0, 0));
+					SetTerritoryIcon(i, textureThree);
 				}
 				#endregion
 			}
@@ -451,11 +451,31 @@ public partial class GameManager : MonoBehaviour
 				var bytesThree = System.IO.File.ReadAllBytes(targetImagePathIcon);
 				Texture2D textureThree = new Texture2D(800, 800);
 				ImageConversion.LoadImage(textureThree, bytesThree);
-				newGamePopupTerritories3Sprite[i].sprite2D = Sprite.Create(textureThree, new Rect(0, 0, 800, 800), new Vector2(0, 0));
+				SetTerritoryIcon(i, textureThree);
 			}
 			#endregion
 		}
 		commonTerritories();
+	}
+
+	private readonly System.Collections.Generic.Dictionary<int, Sprite> territoryIconSprites = new System.Collections.Generic.Dictionary<int, Sprite>();
+
+	/// <summary>
+	/// Shows a screenshot icon in row i and destroys the sprite and texture that the row's last icon
+	/// was made from, so each refresh does not leave them behind.
+	/// </summary>
+	private void SetTerritoryIcon(int i, Texture2D texture)
+	{
+		Sprite previous;
+		territoryIconSprites.TryGetValue(i, out previous);
+		Sprite sprite = Sprite.Create(texture, new Rect(0, 0, 800, 800), new Vector2(0, 0));
+		territoryIconSprites[i] = sprite;
+		newGamePopupTerritories3Sprite[i].sprite2D = sprite;
+		if (previous != null)
+		{
+			Destroy(previous.texture);
+			Destroy(previous);
+		}
 	}
 
 	/// <summary>
