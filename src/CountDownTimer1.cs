@@ -57,6 +57,7 @@ public class CountDownTimer1 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("watchadtimerbuffer", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -63,6 +63,7 @@ public class CountDownTimer11 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("donutMatchterrotriestwohoursmoney", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -65,6 +65,7 @@ public class CountDownTimer12 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -59,6 +59,7 @@ public class CountDownTimer13 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicoperationcapacitymoney", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

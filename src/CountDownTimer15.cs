@@ -61,6 +61,7 @@ public class CountDownTimer15 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicoperationcapacitytwohoursmoney", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -64,6 +64,7 @@ public class CountDownTimer16 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicoperationhourtwohoursmoney", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -59,6 +59,7 @@ public class CountDownTimer17 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicgaingems", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

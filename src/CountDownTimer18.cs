@@ -72,6 +72,7 @@ public class CountDownTimer18 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicAdsLimit", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

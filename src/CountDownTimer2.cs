@@ -71,6 +71,7 @@ public class CountDownTimer2 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("missionNexttimerbuffer", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

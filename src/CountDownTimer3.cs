@@ -84,6 +84,7 @@ public class CountDownTimer3 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("watchadtimer", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -59,6 +59,7 @@ public class CountDownTimer4 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("customizewatchadtimer", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -59,6 +59,7 @@ public class CountDownTimer5 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("autoactivateclicker", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -58,6 +58,7 @@ public class CountDownTimer6 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicterrotriesmoney", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

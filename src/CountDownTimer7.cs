@@ -65,6 +65,7 @@ public class CountDownTimer7 : MonoBehaviour
         yield return new WaitForSeconds(1.0f);
         this.counterValue--;
         PlayerPrefs.SetInt("magicperclickmoney", counterValue);
+        GoToMinimize();
         // Each run starts the next one, so the count keeps ticking until StopCoroutine is called
         // by name.
         base.StartCoroutine("StartCounter");

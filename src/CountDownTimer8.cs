@@ -66,6 +66,7 @@ public class CountDownTimer8 : MonoBehaviour
         yield return new WaitForSeconds(1.0f);
         this.counterValue--;
         PlayerPrefs.SetInt("magicterrotriestwohoursmoney", counterValue);
+        GoToMinimize();
         // The coroutine restarts itself after each tick, so only StopCoroutine with this same name
         // ends it.
         base.StartCoroutine("StartCounter");

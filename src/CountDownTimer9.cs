@@ -67,6 +67,7 @@ public class CountDownTimer9 : MonoBehaviour
         yield return new WaitForSeconds(1.0f);
         this.counterValue--;
         PlayerPrefs.SetInt("magicperclicktwohoursmoney", counterValue);
+        GoToMinimize();
         // Each tick starts the next, so the countdown runs until stopped by this name.
         base.StartCoroutine("StartCounter");
     }

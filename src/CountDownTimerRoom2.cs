@@ -87,6 +87,7 @@ public class CountDownTimerRoom2 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("specialfoodtimer", counterValue);
+        PlayerPrefs.SetString("sysStringSpecialfood", System.DateTime.Now.ToBinary().ToString());
 
         // The loop restarts itself by name, so StopCoroutine("StartCounter") can end it.
         StartCoroutine("StartCounter");

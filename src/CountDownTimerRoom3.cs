@@ -76,6 +76,7 @@ public class CountDownTimerRoom3 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("specialtwofoodtimer", counterValue);
+        PlayerPrefs.SetString("sysStringspecialtwofood", System.DateTime.Now.ToBinary().ToString());
 
         // Restarting by name lets StopCoroutine("StartCounter") in Update end the loop.
         StartCoroutine("StartCounter");
