@@ -20,7 +20,7 @@ public static class Scene
     static Scene()
     {
         void Set(int n, string names) { foreach (var s in names.Split(' ', StringSplitOptions.RemoveEmptyEntries)) Lengths[s] = n; }
-        // 39 cities and 39 staff tiers (and the 39 operations labels: GM.95 writes OperationsLevel[38])
+        // 39 cities and 39 staff tiers (and the 39 operations labels: CitadelAstroTurfClick writes OperationsLevel[38])
         Set(39, "AllGameCharacters AllGameCharactersChildObject AllGameCharactersSmokeAnim AllGameCharactersBubbles charmoveBool " +
             "charactermovementEach reputationInfo reputationInfoObject reputationLevel reputationPrice reputationBenifit " +
             "reputationMainNames reputationPpoUpNames reputationTransperntBox reputationLock territoriesLevel territoriesPrice " +

@@ -1,6 +1,6 @@
 /// <summary>
 /// The staff characters that walk into the studio, in the order of the blocks in
-/// charactermovementClose (GameManager.4). Each value is the index into charmoveBool,
+/// charactermovementClose (GameManager.CharacterMovementClose.cs). Each value is the index into charmoveBool,
 /// AllGameCharactersSmokeAnim and AllGameCharactersChildObject.
 /// </summary>
 public enum ActiveCharacters

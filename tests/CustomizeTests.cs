@@ -7,7 +7,7 @@ using Xunit;
 
 public class CustomizeTests
 {
-    // A new player past the tutorial (Game.PastTutorial) with its hand-off at $10002 (tutorialHand, GM.168)
+    // A new player past the tutorial (Game.PastTutorial) with its hand-off at $10002 (tutorialHand, in Update)
     // done, money and a level; then the test's own keys.
     static void World(string save, params object[] keys)
     {

@@ -1,4 +1,5 @@
-// Stand-in for the game's score server (registeruser.php, fetchscorelist.php, getrank.php; GameManager.81.cs).
+// Stand-in for the game's score server (registeruser.php, fetchscorelist.php, getrank.php;
+// GameManager.StoreTabsAndLeaderboard.cs).
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;

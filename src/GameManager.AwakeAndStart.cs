@@ -335,7 +335,7 @@ public partial class GameManager : MonoBehaviour
 			}
 			PlayerPrefs.SetInt("timeronlyonce", 8);
 		}
-		// The world editor's facings (x scale, GM.19-21) of its 111 objects: 1 as drawn.
+		// The world editor's facings (x scale, GameManager.EditMenu*.cs) of its 111 objects: 1 as drawn.
 		if (PlayerPrefs.GetInt("timeronlyonce") == 8)
 		{
 			for (int i = 1; i <= 111; i++)

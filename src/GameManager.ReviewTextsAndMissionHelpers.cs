@@ -6,7 +6,7 @@ using UnityEngine;
 public partial class GameManager : MonoBehaviour
 {
     /// <summary>
-    /// Reviewer names and review texts drawn for the city review lists (GameManager.157-165). The
+    /// Reviewer names and review texts drawn for the city review lists (GameManager.Reviews*.cs). The
     /// index of the text gives the stars in bands of 35, so the texts run from the one-star band
     /// (0-34) to the five-star band (140-174).
     /// </summary>
@@ -291,7 +291,7 @@ public partial class GameManager : MonoBehaviour
     }
 
     // The tap challenges of missions 34, 46, 48 and 49, started by name from Update like
-    // commonmissionone ... commonmissiontwentyeight (GameManager.89). The targets and texts are
+    // commonmissionone ... commonmissiontwentyeight (GameManager.MissionTasks.cs). The targets and texts are
     // those the skip handlers show for the same tasks.
     void commonmissionthirty()
     {
