@@ -1,4 +1,4 @@
-// Jobs 29-34 (JOBS.md): tutorial, player profile, sound and music, share/rate/feedback/more games, quit, and the
+// The tutorial, player profile, sound and music, share/rate/feedback/more games, quit, and the
 // time-limited event, each driven through the host from a fresh save.
 using System;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Jobs 10-15: the FBI raid, the magic ball, the timed boosts, the other rewarded ads, the farm and the
+// The FBI raid, the magic ball, the timed boosts, the other rewarded ads, the farm and the
 // autoclickers. Each job has one test through the host; the rest check the rules the results rest on.
 using System;
 using System.Text.RegularExpressions;
@@ -10,7 +10,7 @@ public class BoostJobsTests
     const string Red = "fbicardRedBtnclick", Green = "fbicardGreenBtnclick";
 
     [Fact]
-    public void Job10_RaidOpensPastTheFirstThresholdAndTheDrawnCardSettlesIt()
+    public void RaidOpensPastTheFirstThresholdAndTheDrawnCardSettlesIt()
     {
         Game.FinishedTutorial("raid.prefs", "gamescore", "1000000", "wildcards", 5, "tutorialHand", 1);
         Game.Set("FBIscore", Game.S("fbiride1"));
@@ -67,7 +67,7 @@ public class BoostJobsTests
     }
 
     [Fact]
-    public void Job11_MagicBallAdGrantsTheOfferedBoostAndStartsItsCountdown()
+    public void MagicBallAdGrantsTheOfferedBoostAndStartsItsCountdown()
     {
         Game.FinishedTutorial("magic.prefs", "gamescore", "5000", "territorytotal", "100", "magicautoclickonce", 1);
         string output = Game.Play("magic.prefs", Game.CloseGender, "MagicBallClick", "magicBallVideoClick", "wait", "1",
@@ -111,7 +111,7 @@ public class BoostJobsTests
     }
 
     [Fact]
-    public void Job12_BoostsCatchUpAfterThePauseAndEndWhenTheirTimeIsUp()
+    public void BoostsCatchUpAfterThePauseAndEndWhenTheirTimeIsUp()
     {
         Game.FinishedTutorial("boost.prefs", "gamescore", "5000", "territorytotal", "100", "magicautoclickonce", 1);
         Game.Play("boost.prefs", Game.CloseGender, "MagicBallClick", "magicBallVideoClick", "wait", "1", "watchAdpopupperSecClose", "pause");
@@ -142,7 +142,7 @@ public class BoostJobsTests
     }
 
     [Fact]
-    public void Job13_AdOffersUnlockAPropAndTheGameIconAndDoubleTheFarm()
+    public void AdOffersUnlockAPropAndTheGameIconAndDoubleTheFarm()
     {
         Game.FinishedTutorial("offers.prefs", "earnedvalue", "80");
         string output = Game.Play("offers.prefs", Game.CloseGender, "wait", "1", "CustomizeClick", "CustomizeVideoClick", "wait", "0.2", "customizePopupClose",
@@ -157,7 +157,7 @@ public class BoostJobsTests
     }
 
     [Fact]
-    public void Job14_FarmEarnsWithTimeAndTheCollectAddsItToMoney()
+    public void FarmEarnsWithTimeAndTheCollectAddsItToMoney()
     {
         string output = Game.Fresh("farm.prefs", Game.NewPlayer.Then("tap", "wait", "125", "FarmClick", "collectFarmClick",
             "increaseFarmClick", "FarmClick"));
@@ -185,7 +185,7 @@ public class BoostJobsTests
     }
 
     [Fact]
-    public void Job15_MagicBallAutoclickerTapsForThirtySecondsThenStops()
+    public void MagicBallAutoclickerTapsForThirtySecondsThenStops()
     {
         string output = Game.Fresh("auto.prefs", Game.NewPlayer.Then("MagicBallClick", "magicBallVideoClick", "wait", "0.2",
             "autoclickerOkayAutoClick", "wait", "31", "wait", "5"));

@@ -1,5 +1,5 @@
-// Jobs 1-9 (launch, taps, income, levels, territories, reviews, staff, operations, renaming), each run
-// through the host as a player would, then the rules their results rest on.
+// Launch, taps, income, levels, territories, reviews, staff, operations and renaming, each run through the host
+// as a player would, then the rules their results rest on.
 using System;
 using System.Linq;
 using System.Numerics;
@@ -30,7 +30,7 @@ public class CoreJobsTests
     };
 
     [Fact]
-    public void Job1_LaunchSeedsAFreshSaveAndAnEmptyChannelNameIsRefused()
+    public void LaunchSeedsAFreshSaveAndAnEmptyChannelNameIsRefused()
     {
         string output = Game.Fresh("core1.prefs", "type", "playerNameLabel", "", "playerNameOkayClick", "type", "playerNameLabel", "Joe", "playerNameOkayClick");
         Assert.Contains("gameScoreLabel: \"$ 0\"", output);
@@ -48,7 +48,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job2_TapsEarnThePerTapValueOnAContinuedSave()
+    public void TapsEarnThePerTapValueOnAContinuedSave()
     {
         string output = Continued("core2.prefs", new[] { "gamescore", "100", "FBIscore", "0", "levelindicate", "0" }, "tap", "tap", "tap");
         Assert.Contains("gameScoreLabel: \"$ 103\"", output);
@@ -58,7 +58,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job3_TimeEarnsTheTerritoriesIncomeEachSecondOnAContinuedSave()
+    public void TimeEarnsTheTerritoriesIncomeEachSecondOnAContinuedSave()
     {
         string output = Continued("core3.prefs", new[] { "gamescore", "0", "territorytotal", "5" }, "wait", "3");
         Assert.Contains("territoryLabel: \"$ 5 / Sec\"", output);
@@ -68,7 +68,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job4_ProgressPastABandRaisesTheLevelAndTheGiftIsClaimed()
+    public void ProgressPastABandRaisesTheLevelAndTheGiftIsClaimed()
     {
         string output = Continued("core4.prefs", new[] { "levelindicate", "6000" }, "wait", "7", "ClaimRewardClick");
         Assert.Contains("+ClaimGift", output);
@@ -80,7 +80,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job5_BuyingGamesDoublesTheirPriceAndAddsIncomeAndTooLittleMoneyOpensTheStore()
+    public void BuyingGamesDoublesTheirPriceAndAddsIncomeAndTooLittleMoneyOpensTheStore()
     {
         string output = Continued("core5.prefs", new[] { "gamescore", "9000" },
             "TeritoryClick", "MoscowRussiaClick", "MoscowRussiaClick", "SanJoseCostaRicaClick", "LondonUnitedKingdomClick");
@@ -95,7 +95,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job6_ReleasedGameGetsReviewsWithStarsAndALikePaysABonus()
+    public void ReleasedGameGetsReviewsWithStarsAndALikePaysABonus()
     {
         string output = Continued("core6.prefs", new[] { "gamescore", "900" }, "LondonUnitedKingdomCommentClick",
             "TeritoryClick", "MoscowRussiaClick", "type", "newGamePopupTitleLabelUIn[0]", "Zed", "newGamePopupPage0NextClick",
@@ -114,7 +114,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job7_StaffRaiseThePerTapValueUnlockTheNextTierAndTheCharacterWalksIn()
+    public void StaffRaiseThePerTapValueUnlockTheNextTierAndTheCharacterWalksIn()
     {
         string output = Continued("core7.prefs", new[] { "gamescore", "5000000" },
             "ReputationClick", "JunkieClick", "StudentClick", "StudentClick", "JunkieClick", "charactermovementClose", "wait", "1", "tap");
@@ -129,7 +129,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job8_OperationsRaiseTheFarmsRateAndCapacityAndTooLittleMoneyOpensTheStore()
+    public void OperationsRaiseTheFarmsRateAndCapacityAndTooLittleMoneyOpensTheStore()
     {
         string output = Continued("core8.prefs", new[] { "gamescore", "200000" },
             "OperationsClick", "SmallApartmentWhiteWidowClick", "SmallApartmentWhiteWidowClick", "LodgeBlueCheeseClick", "PalaceBhangClick");
@@ -142,7 +142,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job9_StaffAreRenamedAndAnEmptyNameKeepsTheOldOne()
+    public void StaffAreRenamedAndAnEmptyNameKeepsTheOldOne()
     {
         string output = Continued("core9.prefs", new string[0], "ReputationClick",
             "employeeInfoEdit2Click", "type", "reputationPpoUpNames[1]", "Bob", "employeeInfoEdit2Close",
@@ -156,7 +156,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job1_AContinuedSaveShowsItsProgressFounderAndSettingsAndItsThirdLaunchAsksForAReview()
+    public void AContinuedSaveShowsItsProgressFounderAndSettingsAndItsThirdLaunchAsksForAReview()
     {
         string second = Continued("corestart.prefs", new[] { "gamescore", "5000000", "levelindicate", "6000" },
             new[] { "RankingClick", "SoundOff", "MusicOff", "StoreClose", "ReputationClick", "StudentClick", "StudentClick" }.Then(Enumerable.Repeat("JunkieClick", 6).ToArray())
@@ -176,7 +176,7 @@ public class CoreJobsTests
     }
 
     [Fact]
-    public void Job1_AFreshSavesFirstPrestigeRunsTheOnceOnlyMissionCleanup()
+    public void AFreshSavesFirstPrestigeRunsTheOnceOnlyMissionCleanup()
     {
         Game.PastTutorial("corecleanup.prefs", "gamescore", "2000000000000", "tutorialHand", 1, "completedmission1", 1, "completedmission2task3", 1);
         string output = Game.Play("corecleanup.prefs", "promtAtBongPopup", "restart35Click", "ResetYesClick");

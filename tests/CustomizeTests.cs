@@ -1,5 +1,5 @@
-// Job 24, customizing the world (props unlocked, placed, layered, flipped and saved), and the parts of jobs 27
-// and 28 the world job tests leave out: the milestone spins and the pigeon that shows after 25 seconds of play.
+// Customizing the world (props unlocked, placed, layered, flipped and saved), and what the world job tests leave out
+// of the lucky spin and the pigeon: the milestone spins and the pigeon that shows after 25 seconds of play.
 using System;
 using System.Numerics;
 using UnityEngine;

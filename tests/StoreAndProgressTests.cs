@@ -1,4 +1,4 @@
-// Jobs 16-21: store purchases, remove ads, the special deal popup, missions, prestige and restart/reset, each run
+// Store purchases, remove ads, the special deal popup, missions, prestige and restart/reset, each run
 // through the host as a player would. Purchases answer unpaid; a test that checks a grant makes its own pay.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Jobs 22, 23, 25-28: new-game creation, the custom-icon editor scene, stats, the leaderboard, the lucky spin
+// New-game creation, the custom-icon editor scene, stats, the leaderboard, the lucky spin
 // and the tap bonus and pigeon, each run through the host as a player would.
 using System;
 using System.Numerics;
