@@ -95,60 +95,60 @@ public class NewGamePopUpScript : MonoBehaviour
 		}
 		if (timer == 6)
 		{
-			for (int num = 0; num < 12; num++)
+			for (int i = 0; i < 12; i++)
 			{
-				spriteAnimationObjects[num].SetActive(value: false);
-				femalespriteAnimationObjects[num].SetActive(value: false);
+				spriteAnimationObjects[i].SetActive(value: false);
+				femalespriteAnimationObjects[i].SetActive(value: false);
 			}
 			spriteAnimationObjects[5].SetActive(value: true);
 			femalespriteAnimationObjects[5].SetActive(value: true);
 		}
 		if (timer == 7)
 		{
-			for (int num2 = 0; num2 < 12; num2++)
+			for (int i = 0; i < 12; i++)
 			{
-				spriteAnimationObjects[num2].SetActive(value: false);
-				femalespriteAnimationObjects[num2].SetActive(value: false);
+				spriteAnimationObjects[i].SetActive(value: false);
+				femalespriteAnimationObjects[i].SetActive(value: false);
 			}
 			spriteAnimationObjects[6].SetActive(value: true);
 			femalespriteAnimationObjects[6].SetActive(value: true);
 		}
 		if (timer == 8)
 		{
-			for (int num3 = 0; num3 < 12; num3++)
+			for (int i = 0; i < 12; i++)
 			{
-				spriteAnimationObjects[num3].SetActive(value: false);
-				femalespriteAnimationObjects[num3].SetActive(value: false);
+				spriteAnimationObjects[i].SetActive(value: false);
+				femalespriteAnimationObjects[i].SetActive(value: false);
 			}
 			spriteAnimationObjects[7].SetActive(value: true);
 			femalespriteAnimationObjects[7].SetActive(value: true);
 		}
 		if (timer == 9)
 		{
-			for (int num4 = 0; num4 < 12; num4++)
+			for (int i = 0; i < 12; i++)
 			{
-				spriteAnimationObjects[num4].SetActive(value: false);
-				femalespriteAnimationObjects[num4].SetActive(value: false);
+				spriteAnimationObjects[i].SetActive(value: false);
+				femalespriteAnimationObjects[i].SetActive(value: false);
 			}
 			spriteAnimationObjects[8].SetActive(value: true);
 			femalespriteAnimationObjects[8].SetActive(value: true);
 		}
 		if (timer == 10)
 		{
-			for (int num5 = 0; num5 < 12; num5++)
+			for (int i = 0; i < 12; i++)
 			{
-				spriteAnimationObjects[num5].SetActive(value: false);
-				femalespriteAnimationObjects[num5].SetActive(value: false);
+				spriteAnimationObjects[i].SetActive(value: false);
+				femalespriteAnimationObjects[i].SetActive(value: false);
 			}
 			spriteAnimationObjects[9].SetActive(value: true);
 			femalespriteAnimationObjects[9].SetActive(value: true);
 		}
 		if (timer == 11)
 		{
-			for (int num6 = 0; num6 < 12; num6++)
+			for (int i = 0; i < 12; i++)
 			{
-				spriteAnimationObjects[num6].SetActive(value: false);
-				femalespriteAnimationObjects[num6].SetActive(value: false);
+				spriteAnimationObjects[i].SetActive(value: false);
+				femalespriteAnimationObjects[i].SetActive(value: false);
 			}
 			spriteAnimationObjects[10].SetActive(value: true);
 			femalespriteAnimationObjects[10].SetActive(value: true);
@@ -157,10 +157,10 @@ public class NewGamePopUpScript : MonoBehaviour
 		// rising past 12.
 		if (timer >= 12)
 		{
-			for (int num7 = 0; num7 < 12; num7++)
+			for (int i = 0; i < 12; i++)
 			{
-				spriteAnimationObjects[num7].SetActive(value: false);
-				femalespriteAnimationObjects[num7].SetActive(value: false);
+				spriteAnimationObjects[i].SetActive(value: false);
+				femalespriteAnimationObjects[i].SetActive(value: false);
 			}
 			spriteAnimationObjects[11].SetActive(value: true);
 			femalespriteAnimationObjects[11].SetActive(value: true);
@@ -273,54 +273,54 @@ public class NewGamePopUpScript : MonoBehaviour
 		}
 		if (timer == 6)
 		{
-			for (int num = 0; num < 12; num++)
+			for (int i = 0; i < 12; i++)
 			{
-				loadings[num].SetActive(value: false);
+				loadings[i].SetActive(value: false);
 			}
 			loadings[5].SetActive(value: true);
 			progressbar.transform.localScale = new Vector3(70.4f, 1f, 1f);
 		}
 		if (timer == 7)
 		{
-			for (int num2 = 0; num2 < 12; num2++)
+			for (int i = 0; i < 12; i++)
 			{
-				loadings[num2].SetActive(value: false);
+				loadings[i].SetActive(value: false);
 			}
 			loadings[6].SetActive(value: true);
 			progressbar.transform.localScale = new Vector3(76.8f, 1f, 1f);
 		}
 		if (timer == 8)
 		{
-			for (int num3 = 0; num3 < 12; num3++)
+			for (int i = 0; i < 12; i++)
 			{
-				loadings[num3].SetActive(value: false);
+				loadings[i].SetActive(value: false);
 			}
 			loadings[7].SetActive(value: true);
 			progressbar.transform.localScale = new Vector3(89.6f, 1f, 1f);
 		}
 		if (timer == 9)
 		{
-			for (int num4 = 0; num4 < 12; num4++)
+			for (int i = 0; i < 12; i++)
 			{
-				loadings[num4].SetActive(value: false);
+				loadings[i].SetActive(value: false);
 			}
 			loadings[8].SetActive(value: true);
 			progressbar.transform.localScale = new Vector3(96f, 1f, 1f);
 		}
 		if (timer == 10)
 		{
-			for (int num5 = 0; num5 < 12; num5++)
+			for (int i = 0; i < 12; i++)
 			{
-				loadings[num5].SetActive(value: false);
+				loadings[i].SetActive(value: false);
 			}
 			loadings[9].SetActive(value: true);
 			progressbar.transform.localScale = new Vector3(108.8f, 1f, 1f);
 		}
 		if (timer == 11)
 		{
-			for (int num6 = 0; num6 < 12; num6++)
+			for (int i = 0; i < 12; i++)
 			{
-				loadings[num6].SetActive(value: false);
+				loadings[i].SetActive(value: false);
 			}
 			loadings[10].SetActive(value: true);
 			progressbar.transform.localScale = new Vector3(115.2f, 1f, 1f);
@@ -329,9 +329,9 @@ public class NewGamePopUpScript : MonoBehaviour
 		// button hold until OnEnable or OnDisable resets the count.
 		if (timer >= 12)
 		{
-			for (int num7 = 0; num7 < 12; num7++)
+			for (int i = 0; i < 12; i++)
 			{
-				loadings[num7].SetActive(value: false);
+				loadings[i].SetActive(value: false);
 			}
 			loadings[11].SetActive(value: true);
 			progressbar.transform.localScale = new Vector3(128f, 1f, 1f);
