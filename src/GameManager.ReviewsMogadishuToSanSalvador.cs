@@ -52,32 +52,32 @@ public partial class GameManager : MonoBehaviour
 						// Random.Range with int arguments excludes the upper bound, so the index
 						// always stays inside commentPlayerNames. An empty array would give index
 						// 0 and fail on access.
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("MogadishuSomaliaSaveName" + j, this.commentPlayerNames[num]);
-						int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-						PlayerPrefs.SetString("MogadishuSomaliaSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+						int randomNamePlayers = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("MogadishuSomaliaSaveName" + j, this.commentPlayerNames[randomNamePlayers]);
+						int randomComments = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+						PlayerPrefs.SetString("MogadishuSomaliaSaveDesp" + j, this.commentPlayerDescEnglish[randomComments]);
 						// The star rating comes from the index band of the chosen text, not from
 						// the text itself. Each band is 35 entries wide: 0–34 gives one star,
 						// 35–69 two, and so on up to 140–174 for five. For example, index 72 gives
 						// three stars. An index of 175 or more writes no star value, so the slot
 						// keeps whatever star value was stored before.
-						if (num2 >= 0 && num2 <= 34)
+						if (randomComments >= 0 && randomComments <= 34)
 						{
 							PlayerPrefs.SetInt("MogadishuSomaliaCountStarValue" + j, 1);
 						}
-						else if (num2 >= 35 && num2 <= 69)
+						else if (randomComments >= 35 && randomComments <= 69)
 						{
 							PlayerPrefs.SetInt("MogadishuSomaliaCountStarValue" + j, 2);
 						}
-						else if (num2 >= 70 && num2 <= 104)
+						else if (randomComments >= 70 && randomComments <= 104)
 						{
 							PlayerPrefs.SetInt("MogadishuSomaliaCountStarValue" + j, 3);
 						}
-						else if (num2 >= 105 && num2 <= 139)
+						else if (randomComments >= 105 && randomComments <= 139)
 						{
 							PlayerPrefs.SetInt("MogadishuSomaliaCountStarValue" + j, 4);
 						}
-						else if (num2 >= 140 && num2 <= 174)
+						else if (randomComments >= 140 && randomComments <= 174)
 						{
 							PlayerPrefs.SetInt("MogadishuSomaliaCountStarValue" + j, 5);
 						}
@@ -191,29 +191,29 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("TegucigalpaHondurasSaveName" + j) == string.Empty)
 					{
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("TegucigalpaHondurasSaveName" + j, this.commentPlayerNames[num]);
-						int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-						PlayerPrefs.SetString("TegucigalpaHondurasSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+						int randomNamePlayers = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("TegucigalpaHondurasSaveName" + j, this.commentPlayerNames[randomNamePlayers]);
+						int randomComments = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+						PlayerPrefs.SetString("TegucigalpaHondurasSaveDesp" + j, this.commentPlayerDescEnglish[randomComments]);
 						// Star bands are 35 indices wide, giving 1 to 5 stars. Indices 175 and
 						// above write no star value.
-						if (num2 >= 0 && num2 <= 34)
+						if (randomComments >= 0 && randomComments <= 34)
 						{
 							PlayerPrefs.SetInt("TegucigalpaHondurasCountStarValue" + j, 1);
 						}
-						else if (num2 >= 35 && num2 <= 69)
+						else if (randomComments >= 35 && randomComments <= 69)
 						{
 							PlayerPrefs.SetInt("TegucigalpaHondurasCountStarValue" + j, 2);
 						}
-						else if (num2 >= 70 && num2 <= 104)
+						else if (randomComments >= 70 && randomComments <= 104)
 						{
 							PlayerPrefs.SetInt("TegucigalpaHondurasCountStarValue" + j, 3);
 						}
-						else if (num2 >= 105 && num2 <= 139)
+						else if (randomComments >= 105 && randomComments <= 139)
 						{
 							PlayerPrefs.SetInt("TegucigalpaHondurasCountStarValue" + j, 4);
 						}
-						else if (num2 >= 140 && num2 <= 174)
+						else if (randomComments >= 140 && randomComments <= 174)
 						{
 							PlayerPrefs.SetInt("TegucigalpaHondurasCountStarValue" + j, 5);
 						}
@@ -308,29 +308,29 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("BeijingChinaSaveName" + j) == string.Empty)
 					{
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("BeijingChinaSaveName" + j, this.commentPlayerNames[num]);
-						int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-						PlayerPrefs.SetString("BeijingChinaSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+						int randomNamePlayers = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("BeijingChinaSaveName" + j, this.commentPlayerNames[randomNamePlayers]);
+						int randomComments = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+						PlayerPrefs.SetString("BeijingChinaSaveDesp" + j, this.commentPlayerDescEnglish[randomComments]);
 						// Star bands are 35 indices wide, giving 1 to 5 stars. Indices 175 and
 						// above write no star value.
-						if (num2 >= 0 && num2 <= 34)
+						if (randomComments >= 0 && randomComments <= 34)
 						{
 							PlayerPrefs.SetInt("BeijingChinaCountStarValue" + j, 1);
 						}
-						else if (num2 >= 35 && num2 <= 69)
+						else if (randomComments >= 35 && randomComments <= 69)
 						{
 							PlayerPrefs.SetInt("BeijingChinaCountStarValue" + j, 2);
 						}
-						else if (num2 >= 70 && num2 <= 104)
+						else if (randomComments >= 70 && randomComments <= 104)
 						{
 							PlayerPrefs.SetInt("BeijingChinaCountStarValue" + j, 3);
 						}
-						else if (num2 >= 105 && num2 <= 139)
+						else if (randomComments >= 105 && randomComments <= 139)
 						{
 							PlayerPrefs.SetInt("BeijingChinaCountStarValue" + j, 4);
 						}
-						else if (num2 >= 140 && num2 <= 174)
+						else if (randomComments >= 140 && randomComments <= 174)
 						{
 							PlayerPrefs.SetInt("BeijingChinaCountStarValue" + j, 5);
 						}
@@ -424,29 +424,29 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("ManarguaNicaraguaSaveName" + j) == string.Empty)
 					{
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("ManarguaNicaraguaSaveName" + j, this.commentPlayerNames[num]);
-						int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-						PlayerPrefs.SetString("ManarguaNicaraguaSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+						int randomNamePlayers = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("ManarguaNicaraguaSaveName" + j, this.commentPlayerNames[randomNamePlayers]);
+						int randomComments = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+						PlayerPrefs.SetString("ManarguaNicaraguaSaveDesp" + j, this.commentPlayerDescEnglish[randomComments]);
 						// Star bands are 35 indices wide, giving 1 to 5 stars. Indices 175 and
 						// above write no star value.
-						if (num2 >= 0 && num2 <= 34)
+						if (randomComments >= 0 && randomComments <= 34)
 						{
 							PlayerPrefs.SetInt("ManarguaNicaraguaCountStarValue" + j, 1);
 						}
-						else if (num2 >= 35 && num2 <= 69)
+						else if (randomComments >= 35 && randomComments <= 69)
 						{
 							PlayerPrefs.SetInt("ManarguaNicaraguaCountStarValue" + j, 2);
 						}
-						else if (num2 >= 70 && num2 <= 104)
+						else if (randomComments >= 70 && randomComments <= 104)
 						{
 							PlayerPrefs.SetInt("ManarguaNicaraguaCountStarValue" + j, 3);
 						}
-						else if (num2 >= 105 && num2 <= 139)
+						else if (randomComments >= 105 && randomComments <= 139)
 						{
 							PlayerPrefs.SetInt("ManarguaNicaraguaCountStarValue" + j, 4);
 						}
-						else if (num2 >= 140 && num2 <= 174)
+						else if (randomComments >= 140 && randomComments <= 174)
 						{
 							PlayerPrefs.SetInt("ManarguaNicaraguaCountStarValue" + j, 5);
 						}
@@ -540,29 +540,29 @@ public partial class GameManager : MonoBehaviour
 					}
 					else if (PlayerPrefs.GetString("MumbaiIndiaSaveName" + j) == string.Empty)
 					{
-						int num = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
-						PlayerPrefs.SetString("MumbaiIndiaSaveName" + j, this.commentPlayerNames[num]);
-						int num2 = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
-						PlayerPrefs.SetString("MumbaiIndiaSaveDesp" + j, this.commentPlayerDescEnglish[num2]);
+						int randomNamePlayers = UnityEngine.Random.Range(0, this.commentPlayerNames.Length);
+						PlayerPrefs.SetString("MumbaiIndiaSaveName" + j, this.commentPlayerNames[randomNamePlayers]);
+						int randomComments = UnityEngine.Random.Range(0, this.commentPlayerDescEnglish.Length);
+						PlayerPrefs.SetString("MumbaiIndiaSaveDesp" + j, this.commentPlayerDescEnglish[randomComments]);
 						// Star bands are 35 indices wide, giving 1 to 5 stars. Indices 175 and
 						// above write no star value.
-						if (num2 >= 0 && num2 <= 34)
+						if (randomComments >= 0 && randomComments <= 34)
 						{
 							PlayerPrefs.SetInt("MumbaiIndiaCountStarValue" + j, 1);
 						}
-						else if (num2 >= 35 && num2 <= 69)
+						else if (randomComments >= 35 && randomComments <= 69)
 						{
 							PlayerPrefs.SetInt("MumbaiIndiaCountStarValue" + j, 2);
 						}
-						else if (num2 >= 70 && num2 <= 104)
+						else if (randomComments >= 70 && randomComments <= 104)
 						{
 							PlayerPrefs.SetInt("MumbaiIndiaCountStarValue" + j, 3);
 						}
-						else if (num2 >= 105 && num2 <= 139)
+						else if (randomComments >= 105 && randomComments <= 139)
 						{
 							PlayerPrefs.SetInt("MumbaiIndiaCountStarValue" + j, 4);
 						}
-						else if (num2 >= 140 && num2 <= 174)
+						else if (randomComments >= 140 && randomComments <= 174)
 						{
 							PlayerPrefs.SetInt("MumbaiIndiaCountStarValue" + j, 5);
 						}

@@ -61,10 +61,10 @@ public partial class GameManager : MonoBehaviour
                     }
 
                     //Calculate New Set And Set New Prce
-                    var num6 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
+                    var currentPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
                     // After level 1 the price doubles. For example, 1000 becomes 2000.
-                    BigInteger num7 = BigInteger.Multiply(num6, 2);
-                    PlayerPrefs.SetString("reputationPrice13", num7.ToString());
+                    BigInteger doubledPrice = BigInteger.Multiply(currentPrice, 2);
+                    PlayerPrefs.SetString("reputationPrice13", doubledPrice.ToString());
                     // The new price is always shown through Calculations, whatever its length,
                     // unlike the score label above.
                     reputationPrice[13].text = Calculations(PlayerPrefs.GetString("reputationPrice13"));

@@ -157,8 +157,8 @@ public partial class GameManager : MonoBehaviour
 
                     // The clip offset and the panel position move by the same 1217 units in
                     // opposite directions, which keeps the scroll view showing this rank.
-                    ReputationScrollViewSetValuesUP.clipOffset = new Vector2((float)0, (float)1217);
-                    ReputationScrollViewSetValues.transform.localPosition = new Vector3((float)0, (float)-1217, (float)0);
+                    ReputationScrollViewSetValuesUP.clipOffset = new Vector2(0, 1217);
+                    ReputationScrollViewSetValues.transform.localPosition = new Vector3(0, -1217, 0);
 
 
 
