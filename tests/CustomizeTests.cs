@@ -1,5 +1,5 @@
-// Job 24, customizing the world (props unlocked, placed, layered, flipped and saved), and the parts of jobs 27
-// and 28 the world job tests leave out: the milestone spins and the pigeon that shows after 25 seconds of play.
+// Customizing the world (props unlocked, placed, layered, flipped and saved), and what the world job tests leave out
+// of the lucky spin and the pigeon: the milestone spins and the pigeon that shows after 25 seconds of play.
 using System;
 using System.Numerics;
 using UnityEngine;
@@ -7,7 +7,7 @@ using Xunit;
 
 public class CustomizeTests
 {
-    // A new player past the tutorial (Game.PastTutorial) with its hand-off at $10002 (tutorialHand, GM.168)
+    // A new player past the tutorial (Game.PastTutorial) with its hand-off at $10002 (tutorialHand, in Update)
     // done, money and a level; then the test's own keys.
     static void World(string save, params object[] keys)
     {
