@@ -15,9 +15,6 @@ public class CountDownTimer10 : MonoBehaviour
     private DateTime oldDate;
     private int value;
 
-    // True until the saved timer has been restored, at startup and after each pause.
-    private bool awaitingResume = true;
-
     public bool activatetimer;
 
     private void Start()
@@ -50,19 +47,13 @@ public class CountDownTimer10 : MonoBehaviour
     private void OnApplicationPause(bool isGamePause)
     {
         if (isGamePause)
-        {
-            awaitingResume = true;
             GoToMinimize();
-        }
     }
 
     private void OnApplicationFocus(bool isGameFocus)
     {
-        if (isGameFocus && awaitingResume)
-        {
-            awaitingResume = false;
+        if (isGameFocus)
             GoToMaximize();
-        }
     }
 
     private IEnumerator StartCounter()
@@ -70,6 +61,7 @@ public class CountDownTimer10 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("magicdoublebalance", counterValue);
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 
