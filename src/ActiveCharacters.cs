@@ -1,7 +1,7 @@
 /// <summary>
 /// The staff characters that walk into the studio, in the order of the blocks in
-/// charactermovementClose (GameManager.CharacterMovementClose.cs). Each value is the index into charmoveBool,
-/// AllGameCharactersSmokeAnim and AllGameCharactersChildObject.
+/// charactermovementClose (GameManager.CharacterMovementClose.cs). Each value is the index into
+/// charmoveBool, AllGameCharactersSmokeAnim and AllGameCharactersChildObject.
 /// </summary>
 public enum ActiveCharacters
 {

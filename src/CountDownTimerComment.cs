@@ -6,8 +6,8 @@ using UnityEngine;
 /// Brings new reviews to the released games. Every 30 seconds one game, drawn at random among
 /// those whose first review has been set up ("&lt;City&gt;FirstComment" = 1) and whose review list
 /// is not full, gets one more: its "&lt;City&gt;Count" goes up and its notice shows, as the city
-/// timers (GameManager.CityReviewTimers.cs) do for the first review. Names, texts and stars are drawn when the
-/// list is opened. While the new-game popup waits on its first pages the count holds.
+/// timers (GameManager.CityReviewTimers.cs) do for the first review. Names, texts and stars are
+/// drawn when the list is opened. While the new-game popup waits on its first pages the count holds.
 /// "sysStringcomment" keeps the time of the last tick or pause, so reviews due while the game was
 /// away arrive on the next start or resume.
 /// </summary>
